@@ -1,0 +1,23 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace IPDFEDITORLib
+{
+	/// <summary>
+	/// Zoom is changed only in steps; no absolute zoom level can be set through this interface.
+	/// </summary>
+	[Guid("1A43FFFA-5478-4D8B-863F-6B09E724EA02")]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	[ComImport]
+	public interface IPDFEditorPrintPreview
+	{
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(5)]
+		void ZoomIn();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(6)]
+		void ZoomOut();
+	}
+}

@@ -1,0 +1,456 @@
+namespace IPDFEDITORLib {
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Represents a canonical COM class
+    /// >The PDFEditorAnnotation object is represenation of an addition (e.g. stamp) or an update to an element on a PDF page.
+    /// </summary>
+    [ComImport()]
+    [Guid("E6D4C1AF-46C6-4B29-8ACA-E4168E35F392")]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ComSourceInterfaces("IPDFEDITORLib._IPDFEditorAnnotationManagerEvents")]
+    [ClassInterface(ClassInterfaceType.None)]
+    public class PDFEditorAnnotationClass : IPDFEditorAnnotation, PDFEditorAnnotation, _IPDFEditorAnnotationManagerEvents_Event {
+        
+        /// <summary>
+        /// This is the getter half of an indexed property keyed by topic, and set_Style writes the
+        /// same slot. Both strings travel as BSTRs, so the managed string is copied into a native
+        /// string for the call.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        public virtual extern string get_Style([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string topic) ;
+        
+        /// <summary>
+        /// This uses dispatch ID 6, the same as get_Style, because the pair is one indexed property
+        /// keyed by topic. The key comes first and the new value last, as the COM property-put
+        /// convention requires. Swapping the two strings would store the key as the value.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
+        public virtual extern void set_Style([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string topic, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string pVal) ;
+
+        /// <summary>
+        /// isDouble is optional and defaults to false. The view is passed as an interface pointer,
+        /// so it must be a live document view object from the component.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(8)]
+        public virtual extern void GoToTarget([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] PDFEditorDocumentView view, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue(false)] bool isDouble) ;
+
+        /// <summary>
+        /// wFormat is passed as a plain int, and its accepted values are defined by the component.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(15)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        public virtual extern string get_DateWithPredefinedFormat([System.Runtime.InteropServices.InAttribute()] int wFormat) ;
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(16)]
+        public virtual extern void SetExContent([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string plainTextContent, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string formatStr) ;
+    }
+    /// <summary>
+    /// The PDFEditorAnnotationMang.. object is the entry point for manipulating the annotations in the PDF document. Use the document's AnnotationManager property to retrieve this object.
+    /// </summary>
+    [ComImport()]
+    [Guid("D07ADBCC-74E1-49F3-970D-C8856774D00A")]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
+    public class PDFEditorAnnotationManagerClass : IPDFEditorAnnotationManager, PDFEditorAnnotationManager, System.Collections.IEnumerable {
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        public virtual extern void Refresh() ;
+
+        /// <summary>
+        /// Dispatch ID -4 is the standard COM ID for a new-enumeration member. The custom marshaler
+        /// wraps the returned IEnumVARIANT as an IEnumerator, so foreach over this collection
+        /// works. The marshaler name is bound to the CustomMarshalers 2.0 assembly, so that
+        /// assembly must be loadable at run time.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(-4)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        public virtual extern System.Collections.IEnumerator GetEnumerator() ;
+
+        /// <summary>
+        /// This returns the annotation as an interface reference for the given integer ID.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        public virtual extern PDFEditorAnnotation FindAnnotation([System.Runtime.InteropServices.InAttribute()] int annotID) ;
+
+        /// <summary>
+        /// This is an indexed getter keyed by Name and returns an annotation type interface.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        public virtual extern PDFEditorAnnotationType get_AnnotationType([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Name) ;
+    }
+    /// <summary>
+    /// You can create Bookmark objects for an existing document.  You can't change the properties of a bookmark, but you can remove bookmarks.  You remove them by invoking the Remove method on the Bookmark object.  
+    ///
+    /// Note that, before you remove a Bookmark, you must navigate to that bookmark using the GoToTarget method.
+    /// </summary>
+    [ComImport()]
+    [Guid("82704B46-6486-498E-BC52-7E00C8BA6E38")]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
+    public class PDFEditorBookmarkClass : IPDFEditorBookmark, PDFEditorBookmark {
+        
+        /// <summary>
+        /// Unlike the annotation GoToTarget, this has no optional flag. The class summary requires
+        /// calling it before Remove.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(7)]
+        public virtual extern void GoToTarget([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] PDFEditorDocumentView view) ;
+
+        /// <summary>
+        /// Per the class summary, the caller must first navigate to this bookmark with GoToTarget
+        /// before calling Remove.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(8)]
+        public virtual extern void Remove() ;
+    }
+    /// <summary>
+    /// Use the Bookmarks object to access the Bookmark objects for your open PDF document.  You can't create a Bookmarks object; instead, use the Bookmark property of the Document object, which you use to create an object reference.  
+    /// </summary>
+    [ComImport()]
+    [Guid("315E3FDE-3479-4996-AE6E-9F0D0B8AAA32")]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
+    public class PDFEditorBookmarksClass : IPDFEditorBookmarks, PDFEditorBookmarks, System.Collections.IEnumerable {
+                
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        public virtual extern void Refresh() ;
+
+        /// <summary>
+        /// Dispatch ID -4 marks this as the COM enumeration member, and the custom marshaler turns
+        /// the native enumerator into a System.Collections.IEnumerator. This is why the class can
+        /// list IEnumerable and be used directly in foreach.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(-4)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        public virtual extern System.Collections.IEnumerator GetEnumerator() ;
+    }
+    /// <summary>
+    /// DO NOT USE - called internally and not intended for use outside of PDF-XChange Editor SDK
+    /// </summary>
+    [ComImport()]
+    [Guid("F98AE5F5-B236-4420-B2DC-7C048210D3DE")]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ComSourceInterfaces("IPDFEDITORLib._IPDFEditorDocInfoPanelEvents")]
+    [ClassInterface(ClassInterfaceType.None)]
+    public class PDFEditorDocInfoPanelClass : IPDFEditorDocInfoPanel, PDFEditorDocInfoPanel, _IPDFEditorDocInfoPanelEvents_Event {
+        
+        /// <summary>
+        /// This returns a bool result from the component and takes no arguments.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        public virtual extern bool Apply() ;
+
+        /// <summary>
+        /// bOk has no InAttribute or MarshalAs, so the default bool marshaling applies to it.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        public virtual extern void EndDialog(bool bOk) ;
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(10)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+        public virtual extern object get_CategoryIcon([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Category)
+        ;
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(12)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        public virtual extern string get_ButtonCaption([System.Runtime.InteropServices.InAttribute()] int index) ;
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(13)]
+        public virtual extern void ButtonPress([System.Runtime.InteropServices.InAttribute()] int index) ;
+    }
+    /// <summary>
+    /// All editing happens a page at a time, so you need to access specific pages to perform edits.  You can add annotations, extract content, render the page to a bitmap, and control the size, for example.  You can only use DocPage objects once the associated document is performing a rendering operation.
+    ///
+    /// For more information about finding pages, see the discussion of Document object.
+    /// </summary>
+    [ComImport()]
+    [Guid("E9E31E73-0E19-475D-8F31-575EF6062EBF")]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
+    public class PDFEditorDocPageClass : IPDFEditorDocPage, PDFEditorDocPage {
+        
+        /// <summary>
+        /// All four values are out parameters, so a caller must supply variables for every one,
+        /// even if only the size is needed. MediaBox and CropBox use the same four-value shape,
+        /// which lets callers compare the boxes field by field.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        public virtual extern void PageSize([System.Runtime.InteropServices.OutAttribute()] out double x, [System.Runtime.InteropServices.OutAttribute()] out double y, [System.Runtime.InteropServices.OutAttribute()] out double dX, [System.Runtime.InteropServices.OutAttribute()] out double dY) ;
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
+        public virtual extern void MediaBox([System.Runtime.InteropServices.OutAttribute()] out double x, [System.Runtime.InteropServices.OutAttribute()] out double y, [System.Runtime.InteropServices.OutAttribute()] out double dX, [System.Runtime.InteropServices.OutAttribute()] out double dY) ;
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
+        public virtual extern void CropBox([System.Runtime.InteropServices.OutAttribute()] out double x, [System.Runtime.InteropServices.OutAttribute()] out double y, [System.Runtime.InteropServices.OutAttribute()] out double dX, [System.Runtime.InteropServices.OutAttribute()] out double dY) ;
+
+    }
+    /// <summary>
+    /// Use the DocPages object to access the DocPage objects for your open document.  Use the  property of the Document object, which creates an instance of a DocPages object.  Use the property of the DocView object, which returns an instance of a DocPages.
+    /// </summary>
+    [ComImport()]
+    [Guid("F1E1F630-B528-4284-8FCC-B0222E6DBAED")]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
+    public class PDFEditorDocPagesClass : IPDFEditorDocPages, PDFEditorDocPages, System.Collections.IEnumerable {
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        public virtual extern void Refresh() ;
+
+        /// <summary>
+        /// FRestricted hides this enumerator from scripting type browsers, but dispatch ID -4 still
+        /// lets .NET foreach enumerate the pages through the custom marshaler. Removing the -4 ID
+        /// would make enumeration fail even though the method stays public.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
+        [System.Runtime.InteropServices.DispIdAttribute(-4)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        public virtual extern System.Collections.IEnumerator GetEnumerator() ;
+    }
+    /// <summary>
+    /// This class has no summary. It is the document-level bookmark collection that raises events
+    /// through _IPDFEditorDocumentBookmarksEvents.
+    /// </summary>
+    [ComImport()]
+    [Guid("17FED22C-A701-4589-A78E-F80186F822EF")]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ComSourceInterfaces("IPDFEDITORLib._IPDFEditorDocumentBookmarksEvents")]
+    [ClassInterface(ClassInterfaceType.None)]
+    public class PDFEditorDocumentBookmarksClass : IPDFEditorDocumentBookmarks, PDFEditorDocumentBookmarks, _IPDFEditorDocumentBookmarksEvents_Event {
+
+        /// <summary>
+        /// Style and pParent are optional. When they are omitted, an empty style string and a null
+        /// parent are marshaled, and what a null parent means is decided by the component. The call
+        /// returns the new bookmark as an interface reference, which keeps the underlying COM
+        /// object alive while it is held.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        public virtual extern PDFEditorBookmark InsertItem([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] PDFEditorDocumentView view, [System.Runtime.InteropServices.InAttribute()] int pos, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Caption, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue("")] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Style, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue(null)] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] PDFEditorBookmark pParent) ;
+
+        /// <summary>
+        /// The three integers are passed through unchanged. The meaning of relationship and the
+        /// valid ID values belong to the component, so callers must take bookmarkID and relatedID
+        /// from existing bookmarks.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        public virtual extern void Move([System.Runtime.InteropServices.InAttribute()] int bookmarkID, [System.Runtime.InteropServices.InAttribute()] int relatedID, [System.Runtime.InteropServices.InAttribute()] int relationship) ;
+    }
+    /// <summary>
+    /// You create instances of the Document object to create, modify, print and perform other actions on PDF documents.
+    /// </summary>
+    [ComImport()]
+    [Guid("DCBC5897-73A2-41C8-BEB9-35F54AC930DF")]
+    [ClassInterface(ClassInterfaceType.None)]
+    public class PDFEditorDocumentClass : IPDFEditorDocument, PDFEditorDocument {
+        
+        /// <summary>
+        /// showSaveDialog defaults to true when omitted. The bool result tells the caller whether
+        /// closing may proceed.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        public virtual extern bool CanClose([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool showSaveDialog) ;
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        public virtual extern void Close() ;
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(7)]
+        public virtual extern void Save() ;
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(8)]
+        public virtual extern void SaveAs([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string newURL) ;
+        
+        /// <summary>
+        /// HighPage, ReverseOrder and IncludeBookmarks are optional, with defaults of -1, false and
+        /// true. LowPage has no default and must always be given. Arguments are positional, so
+        /// changing their order here would silently change what the component receives.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(14)]
+        public virtual extern void InsertPage([System.Runtime.InteropServices.InAttribute()] int BeforePage, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string SourceDocument, [System.Runtime.InteropServices.InAttribute()] int LowPage, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue(-1)] int HighPage, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue(false)] bool ReverseOrder, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool IncludeBookmarks) ;
+        
+        /// <summary>
+        /// Every argument after BeforePage is optional. An omitted LowPage sends 0, an omitted
+        /// HighPage sends -1 and an omitted ReverseOrder sends false. This is the same range
+        /// convention used by DeletePage, RotatePage and ExtractPage.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(15)]
+        public virtual extern void MovePage([System.Runtime.InteropServices.InAttribute()] int BeforePage, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue(0)] int LowPage, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue(-1)] int HighPage, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue(false)] bool ReverseOrder) ;
+        
+        /// <summary>
+        /// Both bounds are optional, so calling this with no arguments sends LowPage 0 and HighPage
+        /// -1 to the component.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(16)]
+        public virtual extern void DeletePage([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue(0)] int LowPage, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue(-1)] int HighPage) ;
+        
+        /// <summary>
+        /// Angle is required and is passed as a raw integer. The page range follows the shared
+        /// defaults of 0 and -1 when omitted.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(17)]
+        public virtual extern void RotatePage([System.Runtime.InteropServices.InAttribute()] int Angle, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue(0)] int LowPage, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue(-1)] int HighPage) ;
+        
+        /// <summary>
+        /// DestinationFileName is required, and the rest follow the same defaults as the other
+        /// page-range methods, with IncludeBookmarks true.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(18)]
+        public virtual extern void ExtractPage([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string DestinationFileName, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue(0)] int LowPage, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue(-1)] int HighPage, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue(false)] bool ReverseOrder, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool IncludeBookmarks) ;
+        
+        /// <summary>
+        /// DocStream is marshaled as a raw IUnknown, so the object passed must be a COM stream
+        /// object, not a managed System.IO.Stream. Name is passed alongside it as a separate
+        /// string.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(20)]
+        public virtual extern void OpenOnIStream([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IUnknown)] object DocStream, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Name) ;
+        
+        /// <summary>
+        /// bCanSet is returned alongside the value so a caller can check it before calling
+        /// SetDocInfo with the same Category and Param.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(21)]
+        public virtual extern void GetDocInfo([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Category, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Param, [System.Runtime.InteropServices.OutAttribute()] out bool bCanSet, [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] out string pVal) ;
+        
+        /// <summary>
+        /// Category and Param must name the same field that GetDocInfo reports. newVal is sent as a
+        /// BSTR.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(22)]
+        public virtual extern void SetDocInfo([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Category, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Param, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string newVal) ;
+        
+        /// <summary>
+        /// This returns eight out values in one call. SetOpenSettings takes the same eight values
+        /// in the same order, so a read-modify-write should pass back every value it does not mean
+        /// to change.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(23)]
+        public virtual extern void GetOpenSettings([System.Runtime.InteropServices.OutAttribute()] out int page, [System.Runtime.InteropServices.OutAttribute()] out tagPDFEditor_OpenSettingsZoomLevel zoomLevel, [System.Runtime.InteropServices.OutAttribute()] out double Zoom, [System.Runtime.InteropServices.OutAttribute()] out tagPDFEditor_OpenSettingsPageViewMode pageViewMode, [System.Runtime.InteropServices.OutAttribute()] out tagPDFEditor_OpenSettingsActionPaneMode actionPaneMode, [System.Runtime.InteropServices.OutAttribute()] out bool bFullScreen, [System.Runtime.InteropServices.OutAttribute()] out bool bHideMenu, [System.Runtime.InteropServices.OutAttribute()] out tagPDFEditor_OpenSettingsToolbarsState toolbarState) ;
+        
+        /// <summary>
+        /// The argument order mirrors GetOpenSettings exactly. All eight values are required, so
+        /// there is no partial update.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(24)]
+        public virtual extern void SetOpenSettings([System.Runtime.InteropServices.InAttribute()] int page, [System.Runtime.InteropServices.InAttribute()] tagPDFEditor_OpenSettingsZoomLevel zoomLevel, [System.Runtime.InteropServices.InAttribute()] double Zoom, [System.Runtime.InteropServices.InAttribute()] tagPDFEditor_OpenSettingsPageViewMode pageViewMode, [System.Runtime.InteropServices.InAttribute()] tagPDFEditor_OpenSettingsActionPaneMode actionPaneMode, [System.Runtime.InteropServices.InAttribute()] bool bFullScreen, [System.Runtime.InteropServices.InAttribute()] bool bHideMenu, [System.Runtime.InteropServices.InAttribute()] tagPDFEditor_OpenSettingsToolbarsState toolbarState) ;
+        
+        /// <summary>
+        /// The return value reports whether the text was found, and the four area out values
+        /// describe where. They are always assigned because they are out parameters, but they carry
+        /// meaning only when the call returns true.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(25)]
+        public virtual extern bool FindTextOnPage([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string textToFind, [System.Runtime.InteropServices.InAttribute()] int page, [System.Runtime.InteropServices.InAttribute()] int searchOpt, [System.Runtime.InteropServices.InAttribute()] tagPDFEditor_FindTextOnPageType findType, [System.Runtime.InteropServices.OutAttribute()] out double pAreaX, [System.Runtime.InteropServices.OutAttribute()] out double pAreaY, [System.Runtime.InteropServices.OutAttribute()] out double pAreaWidth, [System.Runtime.InteropServices.OutAttribute()] out double pAreaHeight) ;
+        
+        /// <summary>
+        /// This returns an integer page result. startPage and endPage bound the search, and the
+        /// three enum values select options, matching mode and scope.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(26)]
+        public virtual extern int FindPage([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string searchString, [System.Runtime.InteropServices.InAttribute()] tagPDFEditor_TextSearchOptions option, [System.Runtime.InteropServices.InAttribute()] tagPDFEditor_FindTextOnPageType ftOpt, [System.Runtime.InteropServices.InAttribute()] tagPDFEditor_TextSearchScope scope, [System.Runtime.InteropServices.InAttribute()] int startPage, [System.Runtime.InteropServices.InAttribute()] int endPage) ;
+        
+        /// <summary>
+        /// The bool says whether a repair took place, and pRepairTypes carries further detail as an
+        /// integer whose values are defined by the component.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(27)]
+        public virtual extern bool IsRepaired([System.Runtime.InteropServices.OutAttribute()] out int pRepairTypes) ;
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(28)]
+        public virtual extern void MinimizeFileSize([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string newURL, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string @params) ;
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(30)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        public virtual extern string get_Setting([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string itemName) ;
+        
+        /// <summary>
+        /// This shares dispatch ID 30 with get_Setting because the two form one indexed property on
+        /// the COM side: the getter reads the value for itemName and this setter writes pVal for
+        /// the same name. If one ID changes and the other does not, late-bound callers reach a
+        /// different member for reads and writes.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(30)]
+        public virtual extern void set_Setting([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string itemName, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string pVal) ;
+
+        /// <summary>
+        /// This takes the same leading arguments as InsertPage plus IncludeAttachments, which
+        /// defaults to false. Here attachments are left out unless asked for, while ExtractPageEx
+        /// includes them by default.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(32)]
+        public virtual extern void InsertPageEx([System.Runtime.InteropServices.InAttribute()] int BeforePage, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string SourceDocument, [System.Runtime.InteropServices.InAttribute()] int LowPage, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue(-1)] int HighPage, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue(false)] bool ReverseOrder, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool IncludeBookmarks, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue(false)] bool IncludeAttachments) ;
+        
+        /// <summary>
+        /// IncludeAttachments defaults to true here, the opposite of InsertPageEx. Code that moves
+        /// between the two methods and relies on defaults will handle attachments differently.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(33)]
+        public virtual extern void ExtractPageEx([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string DestinationFileName, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue(0)] int LowPage, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue(-1)] int HighPage, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue(false)] bool ReverseOrder, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool IncludeBookmarks, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool IncludeAttachments) ;
+    }
+    /// <summary>
+    /// You create instances of the Document object to create, modify, print and perform other actions on PDF documents.
+    /// </summary>
+    [ComImport()]
+    [Guid("35EE67E5-8AD6-4A39-BDBA-8BDD83C62628")]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
+    public class PDFEditorDocumentExClass : IPDFEditorDocumentEx, PDFEditorDocumentEx {
+        
+        /// <summary>
+        /// Only a file name is taken here, with no parameters string, unlike MinimizeFileSize.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        public virtual extern void SaveOptimizedForWeb([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string strFileName) ;
+    }
+}

@@ -1,0 +1,283 @@
+namespace IPDFEDITORLib {
+    /// <summary>
+    /// Receives thumbnail-view events from the COM component and forwards each one to the delegate
+    /// attached for it. With no delegate attached, the event is dropped.
+    /// </summary>
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    public sealed class _IPDFEditorThumbnailsViewEvents_SinkHelper : _IPDFEditorThumbnailsViewEvents {
+        public _IPDFEditorThumbnailsViewEvents_RenderingStatusChangedEventHandler m_RenderingStatusChangedDelegate;
+        /// <summary>
+        /// Zero until the sink is connected. Afterwards it holds the value the connection point
+        /// returned, and that value is needed again to disconnect this sink.
+        /// </summary>
+        public int m_dwCookie;
+        
+        /// <summary>
+        /// The native side can call this while no handler is attached, so the null check keeps a
+        /// missing handler from throwing back across the COM boundary.
+        /// </summary>
+        public void RenderingStatusChanged(int First, int Last, int Current, tagPDFEditor_RenderingStatusChange Status) {
+            if ((m_RenderingStatusChangedDelegate != null)) {
+                m_RenderingStatusChangedDelegate(First, Last, Current, Status);
+                return;
+            }
+        }
+        
+        internal _IPDFEditorThumbnailsViewEvents_SinkHelper() {
+            m_dwCookie = 0;
+            m_RenderingStatusChangedDelegate = null;
+        }
+    }
+    
+    /// <summary>
+    /// Its event interface brings no callbacks into this class, so only the connection cookie is
+    /// kept.
+    /// </summary>
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    public sealed class _IPDFEditorPrintPreviewEvents_SinkHelper : _IPDFEditorPrintPreviewEvents {
+        public int m_dwCookie;
+        
+        internal _IPDFEditorPrintPreviewEvents_SinkHelper() {
+            m_dwCookie = 0;
+        }
+    }
+    
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    public sealed class _IPDFEditorDocInfoPanelEvents_SinkHelper : _IPDFEditorDocInfoPanelEvents {
+        public int m_dwCookie;
+        
+        internal _IPDFEditorDocInfoPanelEvents_SinkHelper() {
+            m_dwCookie = 0;
+        }
+    }
+    
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    public sealed class _IPDFEditorAnnotationTypeEvents_SinkHelper : _IPDFEditorAnnotationTypeEvents {
+        public int m_dwCookie;
+        
+        internal _IPDFEditorAnnotationTypeEvents_SinkHelper() {
+            m_dwCookie = 0;
+        }
+    }
+    
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    public sealed class _IPDFEditorSerializerEvents_SinkHelper : _IPDFEditorSerializerEvents {
+        public int m_dwCookie;
+        
+        internal _IPDFEditorSerializerEvents_SinkHelper() {
+            m_dwCookie = 0;
+        }
+    }
+    
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    public sealed class _IPDFEditorDocumentProtectManagerEvents_SinkHelper : _IPDFEditorDocumentProtectManagerEvents {
+        public int m_dwCookie;
+        
+        internal _IPDFEditorDocumentProtectManagerEvents_SinkHelper() {
+            m_dwCookie = 0;
+        }
+    }
+    
+    /// <summary>
+    /// Receives shell events from the component. Every callback follows one rule: it calls the
+    /// attached delegate if there is one, and otherwise returns without touching its ref arguments.
+    /// </summary>
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    public sealed class _IPDFEditorShellEvents_SinkHelper : _IPDFEditorShellEvents {
+        public _IPDFEditorShellEvents_OpenURLEventHandler m_OpenURLDelegate;
+        
+        public _IPDFEditorShellEvents_PreCloseDocumentEventHandler m_PreCloseDocumentDelegate;
+        
+        public _IPDFEditorShellEvents_CloseDocumentEventHandler m_CloseDocumentDelegate;
+        
+        public _IPDFEditorShellEvents_CancelCloseDocumentEventHandler m_CancelCloseDocumentDelegate;
+        
+        public _IPDFEditorShellEvents_ModifiedEventHandler m_ModifiedDelegate;
+        
+        public _IPDFEditorShellEvents_StatusTextChangedEventHandler m_StatusTextChangedDelegate;
+        
+        public _IPDFEditorShellEvents_ShowDialogEventHandler m_ShowDialogDelegate;
+        
+        public _IPDFEditorShellEvents_ProcessActionEventHandler m_ProcessActionDelegate;
+        
+        public _IPDFEditorShellEvents_StartProgressEventHandler m_StartProgressDelegate;
+        
+        public _IPDFEditorShellEvents_UpdateProgressEventHandler m_UpdateProgressDelegate;
+        
+        public _IPDFEditorShellEvents_StopProgressEventHandler m_StopProgressDelegate;
+        
+        public _IPDFEditorShellEvents_ShowPopupMenuEventHandler m_ShowPopupMenuDelegate;
+        
+        public _IPDFEditorShellEvents_ActivateDocumentViewEventHandler m_ActivateDocumentViewDelegate;
+        
+        public _IPDFEditorShellEvents_ChangeProgressEventHandler m_ChangeProgressDelegate;
+        
+        public _IPDFEditorShellEvents_PrintDocumentObjectEventHandler m_PrintDocumentObjectDelegate;
+        
+        public int m_dwCookie;
+        
+        /// <summary>
+        /// The COM side passes Handled by ref, but the delegate takes it as out, so an attached
+        /// handler must assign it. Without a handler, Handled keeps whatever value the caller
+        /// passed in.
+        /// </summary>
+        public void OpenURL(string FileSpec, string URL, string HTML, ref object Handled) {
+            if ((m_OpenURLDelegate != null)) {
+                m_OpenURLDelegate(FileSpec, URL, HTML, out Handled);
+                return;
+            }
+        }
+        
+        public void PreCloseDocument(PDFEditorDocument pEditorDocument) {
+            if ((m_PreCloseDocumentDelegate != null)) {
+                m_PreCloseDocumentDelegate(pEditorDocument);
+                return;
+            }
+        }
+        
+        public void CloseDocument(PDFEditorDocument pEditorDocument) {
+            if ((m_CloseDocumentDelegate != null)) {
+                m_CloseDocumentDelegate(pEditorDocument);
+                return;
+            }
+        }
+        
+        public void CancelCloseDocument(PDFEditorDocument pEditorDocument) {
+            if ((m_CancelCloseDocumentDelegate != null)) {
+                m_CancelCloseDocumentDelegate(pEditorDocument);
+                return;
+            }
+        }
+        
+        public void Modified(PDFEditorDocument pEditorDocument, tagPDFEditor_ModificationType type, string strObjectGUID, string strRule) {
+            if ((m_ModifiedDelegate != null)) {
+                m_ModifiedDelegate(pEditorDocument, type, strObjectGUID, strRule);
+                return;
+            }
+        }
+        
+        public void StatusTextChanged(string Text1, string Text2) {
+            if ((m_StatusTextChangedDelegate != null)) {
+                m_StatusTextChangedDelegate(Text1, Text2);
+                return;
+            }
+        }
+        
+        /// <summary>
+        /// Handled goes to the delegate as ref, so the handler sees the caller's value. Result goes
+        /// as out, so the handler must always set it, even when Handled stays unchanged.
+        /// </summary>
+        public void ShowDialog(string Text, object Value, int Style, ref bool Handled, ref bool Result) {
+            if ((m_ShowDialogDelegate != null)) {
+                m_ShowDialogDelegate(Text, Value, Style, ref Handled, out Result);
+                return;
+            }
+        }
+        
+        /// <summary>
+        /// Cancel goes to the delegate as out, which means the handler's value replaces the
+        /// incoming one. Without a handler, the caller's Cancel is left as passed.
+        /// </summary>
+        public void ProcessAction(string Action, string Owner, object Object, int Step, ref bool Cancel) {
+            if ((m_ProcessActionDelegate != null)) {
+                m_ProcessActionDelegate(Action, Owner, Object, Step, out Cancel);
+                return;
+            }
+        }
+        
+        /// <summary>
+        /// ID is filled in by the handler through out. The same ID is expected later in
+        /// UpdateProgress, ChangeProgress and StopProgress to name this progress run. Without a
+        /// handler, ID is not assigned here.
+        /// </summary>
+        public void StartProgress(int Code, string Title, string Text, int Max, bool Indeterminated, ref int ID) {
+            if ((m_StartProgressDelegate != null)) {
+                m_StartProgressDelegate(Code, Title, Text, Max, Indeterminated, out ID);
+                return;
+            }
+        }
+        
+        /// <summary>
+        /// The handler must assign Cancel because it is passed as out. Without a handler, Cancel
+        /// keeps the caller's value.
+        /// </summary>
+        public void UpdateProgress(int ID, int Pos, ref bool Cancel) {
+            if ((m_UpdateProgressDelegate != null)) {
+                m_UpdateProgressDelegate(ID, Pos, out Cancel);
+                return;
+            }
+        }
+        
+        public void StopProgress(int ID) {
+            if ((m_StopProgressDelegate != null)) {
+                m_StopProgressDelegate(ID);
+                return;
+            }
+        }
+        
+        /// <summary>
+        /// bDone is passed to the delegate as out, so an attached handler always decides its value.
+        /// </summary>
+        public void ShowPopupMenu(string bsMenuID, int x, int y, ref bool bDone) {
+            if ((m_ShowPopupMenuDelegate != null)) {
+                m_ShowPopupMenuDelegate(bsMenuID, x, y, out bDone);
+                return;
+            }
+        }
+        
+        public void ActivateDocumentView(object pDocumentView) {
+            if ((m_ActivateDocumentViewDelegate != null)) {
+                m_ActivateDocumentViewDelegate(pDocumentView);
+                return;
+            }
+        }
+        
+        public void ChangeProgress(int ID, string Title, int Scope, int Pos) {
+            if ((m_ChangeProgressDelegate != null)) {
+                m_ChangeProgressDelegate(ID, Title, Scope, Pos);
+                return;
+            }
+        }
+        
+        /// <summary>
+        /// Done is passed as out. A handler must set it even if it leaves printing to the
+        /// component.
+        /// </summary>
+        public void PrintDocumentObject(PDFEditorDocument document, string sGUID, object pDocumentView, int Paper, int Width, int Height, int Orientation, int Copies, int MarginLeft, int MarginTop, double PPIX, double PPIY, ref bool Done) {
+            if ((m_PrintDocumentObjectDelegate != null)) {
+                m_PrintDocumentObjectDelegate(document, sGUID, pDocumentView, Paper, Width, Height, Orientation, Copies, MarginLeft, MarginTop, PPIX, PPIY, out Done);
+                return;
+            }
+        }
+        
+        /// <summary>
+        /// Every delegate starts as null, so each callback is a no-op until a handler is attached.
+        /// The cookie stays zero until the sink is connected.
+        /// </summary>
+        internal _IPDFEditorShellEvents_SinkHelper() {
+            m_dwCookie = 0;
+            m_OpenURLDelegate = null;
+            m_PreCloseDocumentDelegate = null;
+            m_CloseDocumentDelegate = null;
+            m_CancelCloseDocumentDelegate = null;
+            m_ModifiedDelegate = null;
+            m_StatusTextChangedDelegate = null;
+            m_ShowDialogDelegate = null;
+            m_ProcessActionDelegate = null;
+            m_StartProgressDelegate = null;
+            m_UpdateProgressDelegate = null;
+            m_StopProgressDelegate = null;
+            m_ShowPopupMenuDelegate = null;
+            m_ActivateDocumentViewDelegate = null;
+            m_ChangeProgressDelegate = null;
+            m_PrintDocumentObjectDelegate = null;
+        }
+    }
+}

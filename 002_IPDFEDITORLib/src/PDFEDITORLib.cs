@@ -1,0 +1,238 @@
+namespace IPDFEDITORLib 
+{
+	using System.Runtime.InteropServices;
+
+	/// <summary>
+	/// Dual interface imported from the editor's type library. The runtime binds calls through the
+	/// vtable in declaration order, so members must not be reordered, inserted or removed here.
+	/// Each DispId must match the server's for late-bound callers.
+	/// </summary>
+	[ComImport]
+	[Guid("3447B13D-1888-4860-B114-B120E30C63E4")]
+	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
+	[TypeLibType(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FDual)]
+	public interface IPDFEditorDocument
+	{
+		[DispId(1)]
+		bool CanClose([In, Optional, DefaultParameterValue(true)] bool showSaveDialog);
+		[DispId(2)]
+		void Close();
+		[DispId(7)]
+		void Save();
+		[DispId(8)]
+		void SaveAs([In, MarshalAs(UnmanagedType.BStr)] string newURL);
+		[DispId(14)]
+		void InsertPage([In] int BeforePage, [In, MarshalAs(UnmanagedType.BStr)] string SourceDocument, [In] int LowPage, [In, Optional, DefaultParameterValue(-1)] int HighPage, [In, Optional, DefaultParameterValue(false)] bool ReverseOrder, [In, Optional, DefaultParameterValue(true)] bool IncludeBookmarks);
+		[DispId(15)]
+		void MovePage([In] int BeforePage, [In, Optional, DefaultParameterValue(0)] int LowPage, [In, Optional, DefaultParameterValue(-1)] int HighPage, [In, Optional, DefaultParameterValue(false)] bool ReverseOrder);
+		[DispId(16)]
+		void DeletePage([In, Optional, DefaultParameterValue(0)] int LowPage, [In, Optional, DefaultParameterValue(-1)] int HighPage);
+		[DispId(17)]
+		void RotatePage([In] int Angle, [In, Optional, DefaultParameterValue(0)] int LowPage, [In, Optional, DefaultParameterValue(-1)] int HighPage);
+		[DispId(18)]
+		void ExtractPage([In, MarshalAs(UnmanagedType.BStr)] string DestinationFileName, [In, Optional, DefaultParameterValue(0)] int LowPage, [In, Optional, DefaultParameterValue(-1)] int HighPage, [In, Optional, DefaultParameterValue(false)] bool ReverseOrder, [In, Optional, DefaultParameterValue(true)] bool IncludeBookmarks);
+		[DispId(20)]
+		void OpenOnIStream([In, MarshalAs(UnmanagedType.IUnknown)] object DocStream, [In, MarshalAs(UnmanagedType.BStr)] string Name);
+		[DispId(21)]
+		void GetDocInfo([In, MarshalAs(UnmanagedType.BStr)] string Category, [In, MarshalAs(UnmanagedType.BStr)] string Param, out bool bCanSet, [MarshalAs(UnmanagedType.BStr), Out] out string pVal);
+		[DispId(22)]
+		void SetDocInfo([In, MarshalAs(UnmanagedType.BStr)] string Category, [In, MarshalAs(UnmanagedType.BStr)] string Param, [In, MarshalAs(UnmanagedType.BStr)] string newVal);
+		[DispId(23)]
+		void GetOpenSettings(out int page, out tagPDFEditor_OpenSettingsZoomLevel zoomLevel, out double Zoom, out tagPDFEditor_OpenSettingsPageViewMode pageViewMode, out tagPDFEditor_OpenSettingsActionPaneMode actionPaneMode, out bool bFullScreen, out bool bHideMenu, out tagPDFEditor_OpenSettingsToolbarsState toolbarState);
+		[DispId(24)]
+		void SetOpenSettings([In] int page, [In] tagPDFEditor_OpenSettingsZoomLevel zoomLevel, [In] double Zoom, [In] tagPDFEditor_OpenSettingsPageViewMode pageViewMode, [In] tagPDFEditor_OpenSettingsActionPaneMode actionPaneMode, [In] bool bFullScreen, [In] bool bHideMenu, [In] tagPDFEditor_OpenSettingsToolbarsState toolbarState);
+		[DispId(25)]
+		bool FindTextOnPage([In, MarshalAs(UnmanagedType.BStr)] string textToFind, [In] int page, [In] int searchOpt, [In] tagPDFEditor_FindTextOnPageType findType, out double pAreaX, out double pAreaY, out double pAreaWidth, out double pAreaHeight);
+		[DispId(26)]
+		int FindPage([In, MarshalAs(UnmanagedType.BStr)] string searchString, [In] tagPDFEditor_TextSearchOptions option, [In] tagPDFEditor_FindTextOnPageType ftOpt, [In] tagPDFEditor_TextSearchScope scope, [In] int startPage, [In] int endPage);
+		[DispId(27)]
+		bool IsRepaired(out int pRepairTypes);
+		[DispId(28)]
+		void MinimizeFileSize([In, MarshalAs(UnmanagedType.BStr)] string newURL, [In, MarshalAs(UnmanagedType.BStr)] string @params);
+		/// <summary>
+		/// get_Setting and set_Setting share DispId 30 because they are the get and put halves of
+		/// one dispatch property. IDispatch tells them apart by invoke kind, so both must keep the
+		/// same id.
+		/// </summary>
+		[DispId(30)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string get_Setting([In, MarshalAs(UnmanagedType.BStr)] string itemName);
+		/// <summary>
+		/// Keeping the put half next to the get half preserves the vtable slot order the server
+		/// expects.
+		/// </summary>
+		[DispId(30)]
+		void set_Setting([In, MarshalAs(UnmanagedType.BStr)] string itemName, [In, MarshalAs(UnmanagedType.BStr)] string pVal);
+		[DispId(32)]
+		void InsertPageEx([In] int BeforePage, [In, MarshalAs(UnmanagedType.BStr)] string SourceDocument, [In] int LowPage, [In, Optional, DefaultParameterValue(-1)] int HighPage, [In, Optional, DefaultParameterValue(false)] bool ReverseOrder, [In, Optional, DefaultParameterValue(true)] bool IncludeBookmarks, [In, Optional, DefaultParameterValue(false)] bool IncludeAttachments);
+		[DispId(33)]
+		void ExtractPageEx([In, MarshalAs(UnmanagedType.BStr)] string DestinationFileName, [In, Optional, DefaultParameterValue(0)] int LowPage, [In, Optional, DefaultParameterValue(-1)] int HighPage, [In, Optional, DefaultParameterValue(false)] bool ReverseOrder, [In, Optional, DefaultParameterValue(true)] bool IncludeBookmarks, [In, Optional, DefaultParameterValue(true)] bool IncludeAttachments);
+	}
+
+	[ComImport, Guid("711365C2-526F-4BA9-BCCB-B4AAC7B3C00D"), InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FDual)]
+	public interface IPDFEditorDocumentBookmarks
+	{
+		/// <summary>
+		/// Style defaults to an empty string and pParent to null. Both are passed as-is by callers
+		/// that omit them.
+		/// </summary>
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		PDFEditorBookmark InsertItem([In, MarshalAs(UnmanagedType.Interface)] PDFEditorDocumentView view, [In] int pos, [In, MarshalAs(UnmanagedType.BStr)] string Caption, [In, Optional, MarshalAs(UnmanagedType.BStr), DefaultParameterValue("")] string Style, [In, Optional, MarshalAs(UnmanagedType.Interface), DefaultParameterValue(null)] PDFEditorBookmark pParent);
+		[DispId(4)]
+		void Move([In] int bookmarkID, [In] int relatedID, [In] int relationship);
+	}
+
+	[ComImport, Guid("DC65B14B-478C-4810-8CC0-2EC82DB40ADD"), InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FDual)]
+	public interface IPDFEditorDocumentEx
+	{
+		[DispId(1)]
+		void SaveOptimizedForWeb([In, MarshalAs(UnmanagedType.BStr)] string strFileName);
+	}
+
+	[ComImport]
+	[Guid("E95F3D89-E204-4C7E-8180-4979C84A2B73")]
+	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
+	[TypeLibType(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FDual)]
+	public interface IPDFEditorDocumentView
+	{
+		[DispId(8)]
+		void PreparePrintPreview([In, Out, MarshalAs(UnmanagedType.Interface)] PDFEditorPrintInfo pInfo);
+		[DispId(9)]
+		void BeginPrintPreview([In, Out, MarshalAs(UnmanagedType.Interface)] PDFEditorPrintInfo pInfo);
+		[DispId(10)]
+		void EndPrintPreview([In, Out, MarshalAs(UnmanagedType.Interface)] PDFEditorPrintInfo pInfo);
+		[DispId(11)]
+		void DrawPrintPreview([In, Out, MarshalAs(UnmanagedType.Interface)] PDFEditorPrintInfo pInfo);
+		[DispId(12)]
+		void ClosePrintPreview([In, Out, MarshalAs(UnmanagedType.Interface)] PDFEditorPrintInfo pInfo);
+		[DispId(13)]
+		void ScrollTo([In] double x, [In] double y, [In] int reason);
+		[DispId(15)]
+		bool ValidateAction([In, MarshalAs(UnmanagedType.BStr)] string Action);
+		[DispId(16)]
+		bool ProcessAction([In, MarshalAs(UnmanagedType.BStr)] string Name, [In, MarshalAs(UnmanagedType.BStr)] string itemName);
+		[DispId(20)]
+		void GetImage([In] int Left, [In] int Top, [In] int Width, [In] int Height, [In, Out, MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IPictureDisp")] ref stdole.IPictureDisp pVal);
+		[DispId(23)]
+		bool FindTextOnPage([In, MarshalAs(UnmanagedType.BStr)] string textToFind, [In] int page, [In] int searchOpt, [In] tagPDFEditor_FindTextOnPageType findType, out double pAreaX, out double pAreaY, out double pAreaWidth, out double pAreaHeight, [In] bool bHighlight);
+		[DispId(24)]
+		void ClearSelection();
+		[DispId(25)]
+		void SelectText([In] int iOffset, [In] int iCount, [In] int iPage);
+		[DispId(26)]
+		void MakeTextPositionVisible(int iOffset, int iCount, int iPage);
+	}
+
+	[ComImport, Guid("B0AF270F-6E31-4D91-A43E-66B99017C11A"), InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FDual)]
+	public interface IPDFEditorDocumentViews : _Collection, System.Collections.IEnumerable
+	{
+		[DispId(2)]
+		void Refresh();
+		/// <summary>
+		/// TypeLibFunc value 1 marks the member restricted, hiding it from script browsers. DispId
+		/// -4 is DISPID_NEWENUM, the standard id through which the server hands out an
+		/// IEnumVARIANT.
+		/// </summary>
+		[TypeLibFunc((short)1)]
+		[DispId(-4)]
+		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+		new System.Collections.IEnumerator GetEnumerator();
+	}
+
+	[ComImport, Guid("5412A3D3-2B43-41C1-B2E5-ECF823F7F1C3"), InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FDual)]
+	public interface IPDFEditorDocuments : _Collection, System.Collections.IEnumerable
+	{
+		[DispId(2)]
+		void Refresh();
+		[DispId(-4)]
+		[TypeLibFunc((short)1)]
+		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+		new System.Collections.IEnumerator GetEnumerator();
+	}
+
+	[ComImport, InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FDual), Guid("D2F977EE-CF61-49AD-9DB3-8922DE307E1D")]
+	public interface IPDFEditorFieldProps : _Collection, System.Collections.IEnumerable
+	{
+		[DispId(2)]
+		void Refresh();
+		[TypeLibFunc((short)1)]
+		[DispId(-4)]
+		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+		new System.Collections.IEnumerator GetEnumerator();
+	}
+
+	[ComImport, Guid("9D2D07B3-C6E7-45C0-AA13-06F4C661A5CC"), InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FDual)]
+	public interface IPDFEditorFormFields : _Collection, System.Collections.IEnumerable
+	{
+		[DispId(2)]
+		void Refresh();
+		[DispId(-4)]
+		[TypeLibFunc((short)1)]
+		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+		new System.Collections.IEnumerator GetEnumerator();
+	}
+
+	[ComImport, InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FDual), Guid("B2193CBC-D6AD-4FC2-9D4C-CC39D71D688C")]
+	public interface IPDFEditorFormManager
+	{
+		/// <summary>
+		/// MarshalAs Struct sends both object arguments as VARIANTs. NameOrID can therefore hold a
+		/// string name or a numeric id, and value any VARIANT-compatible type.
+		/// </summary>
+		[DispId(2)]
+		bool SetFieldValue([In, MarshalAs(UnmanagedType.Struct)] object NameOrID, [In, MarshalAs(UnmanagedType.Struct)] object value);
+		[DispId(3)]
+		bool GetFieldProp([In, MarshalAs(UnmanagedType.Struct)] object NameOrID, [In, MarshalAs(UnmanagedType.BStr)] string PropName, [MarshalAs(UnmanagedType.Struct), Out] out object PropValue);
+	}
+
+	[TypeLibType(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FDual), Guid("C0065F8A-B0B0-4AA9-A3C4-B6259ACA06B2"), InterfaceType(ComInterfaceType.InterfaceIsDual), ComImport]
+	public interface IPDFEditorIDs : _Collection, System.Collections.IEnumerable
+	{
+		[DispId(2)]
+		void Refresh();
+		[TypeLibFunc((short)1)]
+		[DispId(-4)]
+		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+		new System.Collections.IEnumerator GetEnumerator();
+	}
+
+	[Guid("91362F9D-E7C9-4ECD-8CDA-ACDEB2AB12E7"), TypeLibType(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FDual), ComImport, InterfaceType(ComInterfaceType.InterfaceIsDual)]
+	public interface IPDFEditorJawsThumbnailControl
+	{
+		[DispId(1)]
+		void detachImage([In, Out, MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IPictureDisp")] ref stdole.IPictureDisp pVal);
+	}
+
+	[Guid("48785921-3A1E-4F04-A32D-71173DC4E652"), InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FDual), ComImport]
+	public interface IPDFEditorOptionsPanel
+	{
+		[DispId(4)]
+		bool PreApply();
+		[DispId(5)]
+		void ResetToDefault();
+	}
+
+	[Guid("43D9F238-E427-42F8-BB20-1A83925781D1"), TypeLibType(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FDual), ComImport, InterfaceType(ComInterfaceType.InterfaceIsDual)]
+	public interface IPDFEditorOptionsPanels : _Collection, System.Collections.IEnumerable
+	{
+		[DispId(2)]
+		void Refresh();
+		/// <summary>
+		/// Dispatch id -4 and the custom marshaler here carry the same contract as in the other
+		/// collection interfaces.
+		/// </summary>
+		[DispId(-4)]
+		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+		new System.Collections.IEnumerator GetEnumerator();
+	}
+
+	[ComImport, InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FDual), Guid("44FAD813-9237-4FCD-A28B-2D226F07D77D")]
+	public interface IPDFEditorPDFBookmarksPanelAdapter
+	{
+		[DispId(1)]
+		void ChangeFocused([In] int bookmarkID, [In] int reason);
+		[DispId(2)]
+		void ChangeSelection([In] int bookmarkID, [In] bool bSelect);
+	}
+}
