@@ -126,14 +126,26 @@ namespace IPDFEDITORLib {
     public delegate void _IPDFEditorShellEvents_CancelCloseDocumentEventHandler([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] IPDFEDITORLib.PDFEditorDocument doc);
     
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _IPDFEditorShellEvents_ChangeProgressEventHandler([global::System.Runtime.InteropServices.In()] int ID, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.BStr)] string newSubTaskName, [global::System.Runtime.InteropServices.In()] int newMaxVal, [global::System.Runtime.InteropServices.In()] int newCurVal);
+
+    [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _IPDFEditorShellEvents_CloseDocumentEventHandler([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] IPDFEDITORLib.PDFEditorDocument doc);
     
+    [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _IPDFEditorShellEvents_ModifiedEventHandler([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.Interface)] IPDFEDITORLib.PDFEditorDocument doc, [global::System.Runtime.InteropServices.In()] IPDFEDITORLib.tagPDFEditor_ModificationType ModificationType, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.BStr)] string Caption, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.BStr)] string undoParams);
+
+    [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _IPDFEditorShellEvents_OpenURLEventHandler([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.BStr)] string URL, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.BStr)] string MimeType, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.BStr)] string Parameters, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)] out object doc);
+
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _IPDFEditorShellEvents_PreCloseDocumentEventHandler([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] IPDFEDITORLib.PDFEditorDocument doc);
     
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _IPDFEditorShellEvents_PrintDocumentObjectEventHandler([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] IPDFEDITORLib.PDFEditorDocument Document, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string docItemType, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IUnknown)] object docItem, [global::System.Runtime.InteropServices.In()] int hPrintDC, [global::System.Runtime.InteropServices.In()] int hOutputDC, [global::System.Runtime.InteropServices.In()] int Left, [global::System.Runtime.InteropServices.In()] int Top, [global::System.Runtime.InteropServices.In()] int right, [global::System.Runtime.InteropServices.In()] int bottom, [global::System.Runtime.InteropServices.In()] int rotate, [global::System.Runtime.InteropServices.In()] double scaleX, [global::System.Runtime.InteropServices.In()] double scaleY, out bool bRet);
     
+    [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _IPDFEditorShellEvents_ProcessActionEventHandler([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.BStr)] string Action, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.BStr)] string Param, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)] object sender, [global::System.Runtime.InteropServices.In()] int hWndSender, out bool bProcessed);
+
     /// <summary>
     /// The delegate has to keep the ref and out modifiers of ShowDialog so that values the handler
     /// sets still flow back to the component.
@@ -141,6 +153,15 @@ namespace IPDFEDITORLib {
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _IPDFEditorShellEvents_ShowDialogEventHandler([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string Name, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)] object Parameters, [global::System.Runtime.InteropServices.In()] int hWndParent, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.Out()] ref bool bShowDefaultDialog, out bool bRet);
     
+    [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _IPDFEditorShellEvents_ShowPopupMenuEventHandler([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.BStr)] string actionName, [global::System.Runtime.InteropServices.In()] int screenX, [global::System.Runtime.InteropServices.In()] int screenY, out bool bRet);
+
+    [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _IPDFEditorShellEvents_StartProgressEventHandler([global::System.Runtime.InteropServices.In()] int hParent, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.BStr)] string taskName, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.BStr)] string subTaskName, [global::System.Runtime.InteropServices.In()] int maxVal, [global::System.Runtime.InteropServices.In()] bool enableCancel, out int ID);
+
+    [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _IPDFEditorShellEvents_StatusTextChangedEventHandler([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.BStr)] string panel, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.BStr)] string newVal);
+
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _IPDFEditorShellEvents_StopProgressEventHandler([global::System.Runtime.InteropServices.In()] int ID);
     

@@ -42,11 +42,17 @@ namespace IPDFEDITORLib {
     }
     
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _IPDFEditorTextAnnotationViewAdapterEvents_CaptionEventHandler([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.BStr)] string newVal);
+
+    [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _IPDFEditorTextAnnotationViewAdapterEvents_DestroyEventHandler();
     
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _IPDFEditorTextAnnotationViewAdapterEvents_SetRectEventHandler([global::System.Runtime.InteropServices.In()] int Left, [global::System.Runtime.InteropServices.In()] int Top, [global::System.Runtime.InteropServices.In()] int Width, [global::System.Runtime.InteropServices.In()] int Height);
     
+    [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _IPDFEditorTextAnnotationViewAdapterEvents_UpdateEventHandler([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(UnmanagedType.BStr)] string propertyName);
+
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _IPDFEditorTextAnnotationViewAdapterEvents_VisibleEventHandler([global::System.Runtime.InteropServices.In()] bool newVal = true);
 }

@@ -70,6 +70,26 @@ namespace IPDFEDITORLib
         /// </summary>
         [DispId(26)]
         public virtual extern void MakeTextPositionVisible(int iOffset, int iCount, int iPage);
+
+        public virtual extern event _IPDFEditorDocumentViewEvents_PreCloseDocumentEventHandler PreCloseDocument;
+
+        public virtual extern event _IPDFEditorDocumentViewEvents_CloseDocumentEventHandler CloseDocument;
+
+        public virtual extern event _IPDFEditorDocumentViewEvents_CancelCloseDocumentEventHandler CancelCloseDocument;
+
+        public virtual extern event _IPDFEditorDocumentViewEvents_ModifiedEventHandler Modified;
+
+        public virtual extern event _IPDFEditorDocumentViewEvents_ChangeSizeEventHandler ChangeSize;
+
+        public virtual extern event _IPDFEditorDocumentViewEvents_StatusTextChangedEventHandler StatusTextChanged;
+
+        public virtual extern event _IPDFEditorDocumentViewEvents_CreateViewEventHandler CreateView;
+
+        public virtual extern event _IPDFEditorDocumentViewEvents_ChangeURLEventHandler ChangeURL;
+
+        public virtual extern event _IPDFEditorDocumentViewEvents_RenderingStatusChangedEventHandler RenderingStatusChanged;
+
+        public virtual extern event _IPDFEditorDocumentViewEvents_CurrentPageChangedEventHandler CurrentPageChanged;
     }
     
     /// <summary>
@@ -171,6 +191,50 @@ namespace IPDFEDITORLib
         /// </summary>
         [DispId(3)]
         public virtual extern bool GetFieldProp([MarshalAs(UnmanagedType.Struct), In] object NameOrID, [MarshalAs(UnmanagedType.BStr), In] string PropName, [MarshalAs(UnmanagedType.Struct), Out] out object PropValue);
+
+        public virtual extern void add_GotFocus(_IPDFEditorFormManagerEvents_GotFocusEventHandler value);
+
+        public virtual extern void remove_GotFocus(_IPDFEditorFormManagerEvents_GotFocusEventHandler value);
+
+        public virtual extern void add_LostFocus(_IPDFEditorFormManagerEvents_LostFocusEventHandler value);
+
+        public virtual extern void remove_LostFocus(_IPDFEditorFormManagerEvents_LostFocusEventHandler value);
+
+        public virtual extern void add_MouseUp(_IPDFEditorFormManagerEvents_MouseUpEventHandler value);
+
+        public virtual extern void remove_MouseUp(_IPDFEditorFormManagerEvents_MouseUpEventHandler value);
+
+        public virtual extern void add_MouseDown(_IPDFEditorFormManagerEvents_MouseDownEventHandler value);
+
+        public virtual extern void remove_MouseDown(_IPDFEditorFormManagerEvents_MouseDownEventHandler value);
+
+        public virtual extern void add_FieldChanged(_IPDFEditorFormManagerEvents_FieldChangedEventHandler value);
+
+        public virtual extern void remove_FieldChanged(_IPDFEditorFormManagerEvents_FieldChangedEventHandler value);
+
+        public virtual extern void add_MouseIn(_IPDFEditorFormManagerEvents_MouseInEventHandler value);
+
+        public virtual extern void remove_MouseIn(_IPDFEditorFormManagerEvents_MouseInEventHandler value);
+
+        public virtual extern void add_MouseOut(_IPDFEditorFormManagerEvents_MouseOutEventHandler value);
+
+        public virtual extern void remove_MouseOut(_IPDFEditorFormManagerEvents_MouseOutEventHandler value);
+
+        public virtual extern void add_Validate(_IPDFEditorFormManagerEvents_ValidateEventHandler value);
+
+        public virtual extern void remove_Validate(_IPDFEditorFormManagerEvents_ValidateEventHandler value);
+
+        public virtual extern void add_Format(_IPDFEditorFormManagerEvents_FormatEventHandler value);
+
+        public virtual extern void remove_Format(_IPDFEditorFormManagerEvents_FormatEventHandler value);
+
+        public virtual extern void add_Calculate(_IPDFEditorFormManagerEvents_CalculateEventHandler value);
+
+        public virtual extern void remove_Calculate(_IPDFEditorFormManagerEvents_CalculateEventHandler value);
+
+        public virtual extern void add_KeyStroke(_IPDFEditorFormManagerEvents_KeyStrokeEventHandler value);
+
+        public virtual extern void remove_KeyStroke(_IPDFEditorFormManagerEvents_KeyStrokeEventHandler value);
     }
     
     [Guid("2E056F4D-B5E1-47B6-9450-EDB88728A165")]
@@ -278,6 +342,46 @@ namespace IPDFEDITORLib
         [DispId(4)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern PDFEditorAnnotation FindAnnotation([In] int annotationId);
+
+        public virtual extern void add_ChangeFocus(_IPDFEditorPDFCommentsPanelAdapterEvents_ChangeFocusEventHandler handler);
+
+        public virtual extern void remove_ChangeFocus(_IPDFEditorPDFCommentsPanelAdapterEvents_ChangeFocusEventHandler handler);
+
+        public virtual extern void add_HitTest(_IPDFEditorPDFCommentsPanelAdapterEvents_HitTestEventHandler handler);
+
+        public virtual extern void remove_HitTest(_IPDFEditorPDFCommentsPanelAdapterEvents_HitTestEventHandler handler);
+
+        public virtual extern void add_Change(_IPDFEditorPDFCommentsPanelAdapterEvents_ChangeEventHandler handler);
+
+        public virtual extern void remove_Change(_IPDFEditorPDFCommentsPanelAdapterEvents_ChangeEventHandler handler);
+
+        public virtual extern void add_Remove(_IPDFEditorPDFCommentsPanelAdapterEvents_RemoveEventHandler handler);
+
+        public virtual extern void remove_Remove(_IPDFEditorPDFCommentsPanelAdapterEvents_RemoveEventHandler handler);
+
+        public virtual extern void add_CreateNew(_IPDFEditorPDFCommentsPanelAdapterEvents_CreateNewEventHandler handler);
+
+        public virtual extern void remove_CreateNew(_IPDFEditorPDFCommentsPanelAdapterEvents_CreateNewEventHandler handler);
+
+        public virtual extern void add_ChangePageNumber(_IPDFEditorPDFCommentsPanelAdapterEvents_ChangePageNumberEventHandler handler);
+
+        public virtual extern void remove_ChangePageNumber(_IPDFEditorPDFCommentsPanelAdapterEvents_ChangePageNumberEventHandler handler);
+
+        public virtual extern void add_MovePage(_IPDFEditorPDFCommentsPanelAdapterEvents_MovePageEventHandler handler);
+
+        public virtual extern void remove_MovePage(_IPDFEditorPDFCommentsPanelAdapterEvents_MovePageEventHandler handler);
+
+        public virtual extern void add_GetSelectionCount(_IPDFEditorPDFCommentsPanelAdapterEvents_GetSelectionCountEventHandler handler);
+
+        public virtual extern void remove_GetSelectionCount(_IPDFEditorPDFCommentsPanelAdapterEvents_GetSelectionCountEventHandler handler);
+
+        public virtual extern void add_GetSelection(_IPDFEditorPDFCommentsPanelAdapterEvents_GetSelectionEventHandler handler);
+
+        public virtual extern void remove_GetSelection(_IPDFEditorPDFCommentsPanelAdapterEvents_GetSelectionEventHandler handler);
+
+        public virtual extern void add_GetFocus(_IPDFEditorPDFCommentsPanelAdapterEvents_GetFocusEventHandler handler);
+
+        public virtual extern void remove_GetFocus(_IPDFEditorPDFCommentsPanelAdapterEvents_GetFocusEventHandler handler);
     }
     
     [ComSourceInterfaces(typeof(IPDFEDITORLib._IPDFEditorPrintPreviewEvents))]

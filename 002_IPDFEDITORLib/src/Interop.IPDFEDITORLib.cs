@@ -124,15 +124,15 @@ namespace IPDFEDITORLib {
         public int m_dwCookie;
         
         /// <summary>
-        /// The COM side passes Handled by ref, but the delegate takes it as out, so an attached
-        /// handler must assign it. Without a handler, Handled keeps whatever value the caller
-        /// passed in.
+        /// Handled is out for the delegate too, so an attached handler must assign it. Without a
+        /// handler, Handled is null.
         /// </summary>
-        public void OpenURL(string FileSpec, string URL, string HTML, ref object Handled) {
+        public void OpenURL(string FileSpec, string URL, string HTML, out object Handled) {
             if ((m_OpenURLDelegate != null)) {
                 m_OpenURLDelegate(FileSpec, URL, HTML, out Handled);
                 return;
             }
+            Handled = null;
         }
         
         public void PreCloseDocument(PDFEditorDocument pEditorDocument) {
@@ -172,47 +172,52 @@ namespace IPDFEDITORLib {
         
         /// <summary>
         /// Handled goes to the delegate as ref, so the handler sees the caller's value. Result goes
-        /// as out, so the handler must always set it, even when Handled stays unchanged.
+        /// as out, so the handler must always set it, even when Handled stays unchanged. Without a
+        /// handler, Result is false.
         /// </summary>
-        public void ShowDialog(string Text, object Value, int Style, ref bool Handled, ref bool Result) {
+        public void ShowDialog(string Text, object Value, int Style, ref bool Handled, out bool Result) {
             if ((m_ShowDialogDelegate != null)) {
                 m_ShowDialogDelegate(Text, Value, Style, ref Handled, out Result);
                 return;
             }
+            Result = false;
         }
         
         /// <summary>
-        /// Cancel goes to the delegate as out, which means the handler's value replaces the
-        /// incoming one. Without a handler, the caller's Cancel is left as passed.
+        /// Cancel goes to the delegate as out, so the handler's value is returned. Without a
+        /// handler, Cancel is false.
         /// </summary>
-        public void ProcessAction(string Action, string Owner, object Object, int Step, ref bool Cancel) {
+        public void ProcessAction(string Action, string Owner, object Object, int Step, out bool Cancel) {
             if ((m_ProcessActionDelegate != null)) {
                 m_ProcessActionDelegate(Action, Owner, Object, Step, out Cancel);
                 return;
             }
+            Cancel = false;
         }
         
         /// <summary>
         /// ID is filled in by the handler through out. The same ID is expected later in
         /// UpdateProgress, ChangeProgress and StopProgress to name this progress run. Without a
-        /// handler, ID is not assigned here.
+        /// handler, ID is 0.
         /// </summary>
-        public void StartProgress(int Code, string Title, string Text, int Max, bool Indeterminated, ref int ID) {
+        public void StartProgress(int Code, string Title, string Text, int Max, bool Indeterminated, out int ID) {
             if ((m_StartProgressDelegate != null)) {
                 m_StartProgressDelegate(Code, Title, Text, Max, Indeterminated, out ID);
                 return;
             }
+            ID = 0;
         }
         
         /// <summary>
         /// The handler must assign Cancel because it is passed as out. Without a handler, Cancel
-        /// keeps the caller's value.
+        /// is false.
         /// </summary>
-        public void UpdateProgress(int ID, int Pos, ref bool Cancel) {
+        public void UpdateProgress(int ID, int Pos, out bool Cancel) {
             if ((m_UpdateProgressDelegate != null)) {
                 m_UpdateProgressDelegate(ID, Pos, out Cancel);
                 return;
             }
+            Cancel = false;
         }
         
         public void StopProgress(int ID) {
@@ -223,13 +228,15 @@ namespace IPDFEDITORLib {
         }
         
         /// <summary>
-        /// bDone is passed to the delegate as out, so an attached handler always decides its value.
+        /// bDone is passed to the delegate as out, so an attached handler always decides its value;
+        /// without one it is false.
         /// </summary>
-        public void ShowPopupMenu(string bsMenuID, int x, int y, ref bool bDone) {
+        public void ShowPopupMenu(string bsMenuID, int x, int y, out bool bDone) {
             if ((m_ShowPopupMenuDelegate != null)) {
                 m_ShowPopupMenuDelegate(bsMenuID, x, y, out bDone);
                 return;
             }
+            bDone = false;
         }
         
         public void ActivateDocumentView(object pDocumentView) {
@@ -248,13 +255,14 @@ namespace IPDFEDITORLib {
         
         /// <summary>
         /// Done is passed as out. A handler must set it even if it leaves printing to the
-        /// component.
+        /// component; without a handler it is false.
         /// </summary>
-        public void PrintDocumentObject(PDFEditorDocument document, string sGUID, object pDocumentView, int Paper, int Width, int Height, int Orientation, int Copies, int MarginLeft, int MarginTop, double PPIX, double PPIY, ref bool Done) {
+        public void PrintDocumentObject(PDFEditorDocument document, string sGUID, object pDocumentView, int Paper, int Width, int Height, int Orientation, int Copies, int MarginLeft, int MarginTop, double PPIX, double PPIY, out bool Done) {
             if ((m_PrintDocumentObjectDelegate != null)) {
                 m_PrintDocumentObjectDelegate(document, sGUID, pDocumentView, Paper, Width, Height, Orientation, Copies, MarginLeft, MarginTop, PPIX, PPIY, out Done);
                 return;
             }
+            Done = false;
         }
         
         /// <summary>

@@ -21,6 +21,36 @@ namespace IPDFEDITORLib {
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1)]
     public virtual extern void AttachToHWND([In] int hWnd);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_Visible(_IPDFEditorTextAnnotationViewAdapterEvents_VisibleEventHandler handler);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_Visible(_IPDFEditorTextAnnotationViewAdapterEvents_VisibleEventHandler handler);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_SetRect(_IPDFEditorTextAnnotationViewAdapterEvents_SetRectEventHandler handler);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_SetRect(_IPDFEditorTextAnnotationViewAdapterEvents_SetRectEventHandler handler);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_Caption(_IPDFEditorTextAnnotationViewAdapterEvents_CaptionEventHandler handler);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_Caption(_IPDFEditorTextAnnotationViewAdapterEvents_CaptionEventHandler handler);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_Destroy(_IPDFEditorTextAnnotationViewAdapterEvents_DestroyEventHandler handler);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_Destroy(_IPDFEditorTextAnnotationViewAdapterEvents_DestroyEventHandler handler);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_Update(_IPDFEditorTextAnnotationViewAdapterEvents_UpdateEventHandler handler);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_Update(_IPDFEditorTextAnnotationViewAdapterEvents_UpdateEventHandler handler);
   }
   
   [ComImport()]
@@ -47,6 +77,12 @@ namespace IPDFEDITORLib {
     [SpecialName]
     [DispId(-522)]
     public virtual extern void let_MouseIcon([In] [MarshalAs(UnmanagedType.Interface)] [ComAliasName("stdole.IPictureDisp")] stdole.IPictureDisp ppMouseIcon);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void add_RenderingStatusChanged(_IPDFEditorThumbnailsViewEvents_RenderingStatusChangedEventHandler handler);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_RenderingStatusChanged(_IPDFEditorThumbnailsViewEvents_RenderingStatusChangedEventHandler handler);
   }
   
   [ComImport()]
@@ -108,6 +144,12 @@ namespace IPDFEDITORLib {
     [DispId(15)]
     [return: MarshalAs(UnmanagedType.BStr)]
     public virtual extern string GetFullName([In] int Level);
+
+    public virtual extern event _IPDFEditorUndoManagerEvents_ChangeLevelEventHandler ChangeLevel;
+
+    public virtual extern event _IPDFEditorUndoManagerEvents_ProcessCustomOperationEventHandler ProcessCustomOperation;
+
+    public virtual extern event _IPDFEditorUndoManagerEvents_DeleteCustomOperationEventHandler DeleteCustomOperation;
   }
   
   [ComImport()]

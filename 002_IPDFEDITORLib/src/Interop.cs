@@ -120,17 +120,18 @@ namespace IPDFEDITORLib
 	if(m_GetFocusDelegate!=null) _ret_val = m_GetFocusDelegate() ;
 	return _ret_val ;
 }
-	public void GetSelectionCount(ref int a)
+	public void GetSelectionCount(out int a)
 {
-	// The ref parameter is handed to a delegate that takes out, so a registered handler must
-	// assign it; with no handler the caller's value is left as it was.
+	// A registered handler must assign the out parameter; with no handler it is zero.
 	if(m_GetSelectionCountDelegate!=null) m_GetSelectionCountDelegate(out a) ;
+	a = 0;
 }
-	public void GetSelection(int a, ref int b)
+	public void GetSelection(int a, out int b)
 {
 	// As with the count, a registered handler must set the selected item through the out
-	// parameter; with no handler the control's value stays as passed.
+	// parameter; with no handler it is zero.
 	if(m_GetSelectionDelegate!=null) m_GetSelectionDelegate(a,out b) ;
+	b = 0;
 }
 	public void ChangeSecurity()
 {

@@ -235,4 +235,38 @@ namespace IPDFEDITORLib
 		[DispId(2)]
 		void ChangeSelection([In] int bookmarkID, [In] bool bSelect);
 	}
+
+	[ComImport, Guid("083AE954-2FCE-41A7-87C5-B81C997FA13E"), InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FDual)]
+	public interface IPDFEditorSerializer
+	{
+		[DispId(2)]
+		void SetAt([In, MarshalAs(UnmanagedType.BStr)] string key, [In, MarshalAs(UnmanagedType.BStr)] string value);
+		[DispId(3)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetAt([In, MarshalAs(UnmanagedType.BStr)] string key);
+		[DispId(4)]
+		void Clear();
+		[DispId(5)]
+		bool Exist([In, MarshalAs(UnmanagedType.BStr)] string key);
+		[DispId(7)]
+		void SetLongAt([In, MarshalAs(UnmanagedType.BStr)] string key, [In] int value);
+		[DispId(8)]
+		int GetLongAt([In, MarshalAs(UnmanagedType.BStr)] string key);
+	}
+
+	/// <summary>
+	/// Passed to the print preview methods of IPDFEditorDocumentView; nothing here reads it.
+	/// </summary>
+	[ComImport, Guid("00B5276E-E801-440D-956C-C23700DB5683"), InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FDual)]
+	public interface PDFEditorPrintInfo
+	{
+	}
+
+	/// <summary>
+	/// Returned by IPDFEditorAnnotationManager.get_AnnotationType; nothing here reads it.
+	/// </summary>
+	[ComImport, Guid("172A6E20-F9CD-4429-AC23-5969622AE5AE"), InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FDual)]
+	public interface PDFEditorAnnotationType
+	{
+	}
 }

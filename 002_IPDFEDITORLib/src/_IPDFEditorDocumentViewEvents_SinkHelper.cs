@@ -90,17 +90,16 @@ namespace IPDFEDITORLib
         }
 
         /// <summary>
-        /// The component passes c by reference so a handler can return a view object. When no
-        /// handler is set, c is returned unchanged.
+        /// c is out so a handler can return a view object. When no handler is set, c is null.
         /// </summary>
-        public void CreateView(string a, PDFEditorSerializer b, ref object c)
+        public void CreateView(string a, PDFEditorSerializer b, out object c)
         {
             if (this.m_CreateViewDelegate != null)
             {
-                // The handler takes c as out, so it must assign c before returning, and whatever
-                // it assigns replaces the value the component passed in.
+                // The handler takes c as out, so it must assign c before returning.
                 this.m_CreateViewDelegate(a, b, out c);
             }
+            c = null;
         }
 
         public void ChangeURL(string a)

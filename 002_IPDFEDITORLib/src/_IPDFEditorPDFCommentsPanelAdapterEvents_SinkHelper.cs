@@ -8,7 +8,7 @@ namespace IPDFEDITORLib
     /// </summary>
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ClassInterface(ClassInterfaceType.None)]
-    public sealed class _IPDFEditorPDFCommentsPanelAdapterEvents_SinkHelper : _IPDFEditorPDFCommentsPanelAdapterEvents
+    public sealed partial class _IPDFEditorPDFCommentsPanelAdapterEvents_SinkHelper : _IPDFEditorPDFCommentsPanelAdapterEvents
     {
         /// <summary>
         /// Internal, so only code in this assembly can create a sink. It starts with no handlers
@@ -62,26 +62,29 @@ namespace IPDFEDITORLib
         }
         /// <summary>
         /// The handler writes Count as an out parameter, so once one is set it always assigns
-        /// Count. Without one, Count keeps the value the caller passed in.
+        /// Count. Without one, Count is zero.
         /// </summary>
-        public void GetSelectionCount(ref int Count)
+        public void GetSelectionCount(out int Count)
         {
             if (m_GetSelectionCountDelegate != null) m_GetSelectionCountDelegate(out Count);
+            Count = 0;
         }
         /// <summary>
         /// i is passed through to the handler, which must assign Index. With no handler, Index is
-        /// left as it came in.
+        /// zero.
         /// </summary>
-        public void GetSelection(int i, ref int Index)
+        public void GetSelection(int i, out int Index)
         {
             if (m_GetSelectionDelegate != null) m_GetSelectionDelegate(i, out Index);
+            Index = 0;
         }
         /// <summary>
-        /// Index is only written when a handler is set.
+        /// Index is the handler's value when a handler is set, else zero.
         /// </summary>
-        public void GetFocus(ref int Index)
+        public void GetFocus(out int Index)
         {
             if (m_GetFocusDelegate != null) m_GetFocusDelegate(out Index);
+            Index = 0;
         }
         /// <summary>
         /// These are public fields, not events, so assigning one replaces any handler already

@@ -25,15 +25,15 @@ namespace IPDFEDITORLib
 			}
 		}
 		
-		public void ProcessCustomOperation(int a, ref bool b)
+		public void ProcessCustomOperation(int a, out bool b)
 		{
 			if (m_ProcessCustomOperationDelegate != null)
 			{
-				// The callee's out value replaces b; with no handler, b keeps the value the
-				// component passed in.
+				// The callee's out value becomes b; with no handler, b is false.
 				m_ProcessCustomOperationDelegate(a, out b);
 				return ;
 			}
+			b = false;
 		}
 		
 		public void DeleteCustomOperation(int a)
