@@ -108,4 +108,111 @@ namespace AxIPDFEDITORLib
             this.parent.RaiseOnRemove(this.parent, _IPDFEditorDocumentBookmarksEvent);
         }
     }
+    [ClassInterface(ClassInterfaceType.None)]
+    public class AxPDFEditorPDFCommentsPanelAdapterEventMulticaster : global::IPDFEDITORLib._IPDFEditorPDFCommentsPanelAdapterEvents
+    {
+        private AxPDFEditorPDFCommentsPanelAdapter parent;
+
+        public AxPDFEditorPDFCommentsPanelAdapterEventMulticaster(AxPDFEditorPDFCommentsPanelAdapter parent)
+        {
+            this.parent = parent;
+        }
+
+        public virtual void ChangeFocus(int commentID)
+        {
+            _IPDFEditorPDFCommentsPanelAdapterEvents_ChangeFocusEvent _IPDFEditorPDFCommentsPanelAdapterEvent = new _IPDFEditorPDFCommentsPanelAdapterEvents_ChangeFocusEvent(commentID);
+            this.parent.RaiseOnChangeFocus(this.parent, _IPDFEditorPDFCommentsPanelAdapterEvent);
+        }
+
+        /// <summary>
+        /// The two ref values go to the handlers in the event object and come back from it.
+        /// </summary>
+        public virtual void HitTest(int screenX, int screenY, ref int retCommentID, ref int retPositionFlags)
+        {
+            _IPDFEditorPDFCommentsPanelAdapterEvents_HitTestEvent _IPDFEditorPDFCommentsPanelAdapterEvent = new _IPDFEditorPDFCommentsPanelAdapterEvents_HitTestEvent(screenX, screenY, retCommentID, retPositionFlags);
+            this.parent.RaiseOnHitTest(this.parent, _IPDFEditorPDFCommentsPanelAdapterEvent);
+            retCommentID = _IPDFEditorPDFCommentsPanelAdapterEvent.retCommentID;
+            retPositionFlags = _IPDFEditorPDFCommentsPanelAdapterEvent.retPositionFlags;
+        }
+
+        public virtual void Change(int commentID)
+        {
+            _IPDFEditorPDFCommentsPanelAdapterEvents_ChangeEvent _IPDFEditorPDFCommentsPanelAdapterEvent = new _IPDFEditorPDFCommentsPanelAdapterEvents_ChangeEvent(commentID);
+            this.parent.RaiseOnChange(this.parent, _IPDFEditorPDFCommentsPanelAdapterEvent);
+        }
+
+        public virtual void Remove(int commentID)
+        {
+            _IPDFEditorPDFCommentsPanelAdapterEvents_RemoveEvent _IPDFEditorPDFCommentsPanelAdapterEvent = new _IPDFEditorPDFCommentsPanelAdapterEvents_RemoveEvent(commentID);
+            this.parent.RaiseOnRemove(this.parent, _IPDFEditorPDFCommentsPanelAdapterEvent);
+        }
+
+        public virtual void CreateNew(int annotID, int pageN)
+        {
+            _IPDFEditorPDFCommentsPanelAdapterEvents_CreateNewEvent _IPDFEditorPDFCommentsPanelAdapterEvent = new _IPDFEditorPDFCommentsPanelAdapterEvents_CreateNewEvent(annotID, pageN);
+            this.parent.RaiseOnCreateNew(this.parent, _IPDFEditorPDFCommentsPanelAdapterEvent);
+        }
+
+        public virtual void ChangePageNumber(int oldPageN, int newPageN)
+        {
+            _IPDFEditorPDFCommentsPanelAdapterEvents_ChangePageNumberEvent _IPDFEditorPDFCommentsPanelAdapterEvent = new _IPDFEditorPDFCommentsPanelAdapterEvents_ChangePageNumberEvent(oldPageN, newPageN);
+            this.parent.RaiseOnChangePageNumber(this.parent, _IPDFEditorPDFCommentsPanelAdapterEvent);
+        }
+
+        public virtual void MovePage(int oldPageN, int newPageN)
+        {
+            _IPDFEditorPDFCommentsPanelAdapterEvents_MovePageEvent _IPDFEditorPDFCommentsPanelAdapterEvent = new _IPDFEditorPDFCommentsPanelAdapterEvents_MovePageEvent(oldPageN, newPageN);
+            this.parent.RaiseOnMovePage(this.parent, _IPDFEditorPDFCommentsPanelAdapterEvent);
+        }
+
+        public virtual void GetSelectionCount(out int lRet)
+        {
+            _IPDFEditorPDFCommentsPanelAdapterEvents_GetSelectionCountEvent _IPDFEditorPDFCommentsPanelAdapterEvent = new _IPDFEditorPDFCommentsPanelAdapterEvents_GetSelectionCountEvent();
+            this.parent.RaiseOnGetSelectionCount(this.parent, _IPDFEditorPDFCommentsPanelAdapterEvent);
+            lRet = _IPDFEditorPDFCommentsPanelAdapterEvent.lRet;
+        }
+
+        public virtual void GetSelection(int index, out int lRet)
+        {
+            _IPDFEditorPDFCommentsPanelAdapterEvents_GetSelectionEvent _IPDFEditorPDFCommentsPanelAdapterEvent = new _IPDFEditorPDFCommentsPanelAdapterEvents_GetSelectionEvent(index);
+            this.parent.RaiseOnGetSelection(this.parent, _IPDFEditorPDFCommentsPanelAdapterEvent);
+            lRet = _IPDFEditorPDFCommentsPanelAdapterEvent.lRet;
+        }
+
+        public virtual void GetFocus(out int lRet)
+        {
+            _IPDFEditorPDFCommentsPanelAdapterEvents_GetFocusEvent _IPDFEditorPDFCommentsPanelAdapterEvent = new _IPDFEditorPDFCommentsPanelAdapterEvents_GetFocusEvent();
+            this.parent.RaiseOnGetFocus(this.parent, _IPDFEditorPDFCommentsPanelAdapterEvent);
+            lRet = _IPDFEditorPDFCommentsPanelAdapterEvent.lRet;
+        }
+    }
+    [ClassInterface(ClassInterfaceType.None)]
+    public class AxPDFEditorUndoManagerEventMulticaster : global::IPDFEDITORLib._IPDFEditorUndoManagerEvents
+    {
+        private AxPDFEditorUndoManager parent;
+
+        public AxPDFEditorUndoManagerEventMulticaster(AxPDFEditorUndoManager parent)
+        {
+            this.parent = parent;
+        }
+
+        public virtual void ChangeLevel(int newLevel)
+        {
+            _IPDFEditorUndoManagerEvents_ChangeLevelEvent _IPDFEditorUndoManagerEvent = new _IPDFEditorUndoManagerEvents_ChangeLevelEvent(newLevel);
+            this.parent.RaiseOnChangeLevel(this.parent, _IPDFEditorUndoManagerEvent);
+        }
+
+        public virtual void ProcessCustomOperation(int operationID, out bool bRet)
+        {
+            _IPDFEditorUndoManagerEvents_ProcessCustomOperationEvent _IPDFEditorUndoManagerEvent = new _IPDFEditorUndoManagerEvents_ProcessCustomOperationEvent(operationID);
+            this.parent.RaiseOnProcessCustomOperation(this.parent, _IPDFEditorUndoManagerEvent);
+            bRet = _IPDFEditorUndoManagerEvent.bRet;
+        }
+
+        public virtual void DeleteCustomOperation(int operationID)
+        {
+            _IPDFEditorUndoManagerEvents_DeleteCustomOperationEvent _IPDFEditorUndoManagerEvent = new _IPDFEditorUndoManagerEvents_DeleteCustomOperationEvent(operationID);
+            this.parent.RaiseOnDeleteCustomOperation(this.parent, _IPDFEditorUndoManagerEvent);
+        }
+    }
 }

@@ -732,6 +732,17 @@ namespace AxIPDFEDITORLib {
   
 
 namespace AxIPDFEDITORLib {
+	public class _IPDFEditorUndoManagerEvents_ChangeLevelEvent {
+		public int	newLevel;
+		public _IPDFEditorUndoManagerEvents_ChangeLevelEvent(int newLevel )
+		{
+			this.newLevel = newLevel;
+		}
+	}
+}
+  
+
+namespace AxIPDFEDITORLib {
 	public class _IPDFEditorUndoManagerEvents_ProcessCustomOperationEvent {
 		public int	operationID;
 		/// <summary>
@@ -754,4 +765,30 @@ namespace AxIPDFEDITORLib {
 			this.operationID = operationID;
 		}
 	}
+
+	public delegate void _IPDFEditorPDFCommentsPanelAdapterEvents_ChangeEventHandler(object sender, _IPDFEditorPDFCommentsPanelAdapterEvents_ChangeEvent e);
+
+	public delegate void _IPDFEditorPDFCommentsPanelAdapterEvents_ChangeFocusEventHandler(object sender, _IPDFEditorPDFCommentsPanelAdapterEvents_ChangeFocusEvent e);
+
+	public delegate void _IPDFEditorPDFCommentsPanelAdapterEvents_ChangePageNumberEventHandler(object sender, _IPDFEditorPDFCommentsPanelAdapterEvents_ChangePageNumberEvent e);
+
+	public delegate void _IPDFEditorPDFCommentsPanelAdapterEvents_CreateNewEventHandler(object sender, _IPDFEditorPDFCommentsPanelAdapterEvents_CreateNewEvent e);
+
+	public delegate void _IPDFEditorPDFCommentsPanelAdapterEvents_GetFocusEventHandler(object sender, _IPDFEditorPDFCommentsPanelAdapterEvents_GetFocusEvent e);
+
+	public delegate void _IPDFEditorPDFCommentsPanelAdapterEvents_GetSelectionCountEventHandler(object sender, _IPDFEditorPDFCommentsPanelAdapterEvents_GetSelectionCountEvent e);
+
+	public delegate void _IPDFEditorPDFCommentsPanelAdapterEvents_GetSelectionEventHandler(object sender, _IPDFEditorPDFCommentsPanelAdapterEvents_GetSelectionEvent e);
+
+	public delegate void _IPDFEditorPDFCommentsPanelAdapterEvents_HitTestEventHandler(object sender, _IPDFEditorPDFCommentsPanelAdapterEvents_HitTestEvent e);
+
+	public delegate void _IPDFEditorPDFCommentsPanelAdapterEvents_MovePageEventHandler(object sender, _IPDFEditorPDFCommentsPanelAdapterEvents_MovePageEvent e);
+
+	public delegate void _IPDFEditorPDFCommentsPanelAdapterEvents_RemoveEventHandler(object sender, _IPDFEditorPDFCommentsPanelAdapterEvents_RemoveEvent e);
+
+	public delegate void _IPDFEditorUndoManagerEvents_ChangeLevelEventHandler(object sender, _IPDFEditorUndoManagerEvents_ChangeLevelEvent e);
+
+	public delegate void _IPDFEditorUndoManagerEvents_DeleteCustomOperationEventHandler(object sender, _IPDFEditorUndoManagerEvents_DeleteCustomOperationEvent e);
+
+	public delegate void _IPDFEditorUndoManagerEvents_ProcessCustomOperationEventHandler(object sender, _IPDFEditorUndoManagerEvents_ProcessCustomOperationEvent e);
 }

@@ -586,4 +586,14 @@ namespace AxIPDFEDITORLib
 			this.index = index;
 		}
 	}
+
+	public delegate void _IPDFEditorPDFBookmarksPanelAdapterEvents_ChangeFocusEventHandler(object sender, _IPDFEditorPDFBookmarksPanelAdapterEvents_ChangeFocusEvent e);
+
+	public delegate int _IPDFEditorPDFBookmarksPanelAdapterEvents_GetFocusEventHandler(object sender, _IPDFEditorPDFBookmarksPanelAdapterEvents_GetFocusEvent e);
+
+	public delegate void _IPDFEditorPDFBookmarksPanelAdapterEvents_GetSelectionCountEventHandler(object sender, _IPDFEditorPDFBookmarksPanelAdapterEvents_GetSelectionCountEvent e);
+
+	public delegate void _IPDFEditorPDFBookmarksPanelAdapterEvents_GetSelectionEventHandler(object sender, _IPDFEditorPDFBookmarksPanelAdapterEvents_GetSelectionEvent e);
+
+	public delegate void _IPDFEditorPDFBookmarksPanelAdapterEvents_HitTestEventHandler(object sender, _IPDFEditorPDFBookmarksPanelAdapterEvents_HitTestEvent e);
 }

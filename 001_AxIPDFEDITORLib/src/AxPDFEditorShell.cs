@@ -1036,4 +1036,34 @@ namespace AxIPDFEDITORLib {
             }
         }
     }
+
+    public delegate void _IPDFEditorShellEvents_ActivateDocumentViewEventHandler(object sender, _IPDFEditorShellEvents_ActivateDocumentViewEvent e);
+
+    public delegate void _IPDFEditorShellEvents_CancelCloseDocumentEventHandler(object sender, _IPDFEditorShellEvents_CancelCloseDocumentEvent e);
+
+    public delegate void _IPDFEditorShellEvents_ChangeProgressEventHandler(object sender, _IPDFEditorShellEvents_ChangeProgressEvent e);
+
+    public delegate void _IPDFEditorShellEvents_CloseDocumentEventHandler(object sender, _IPDFEditorShellEvents_CloseDocumentEvent e);
+
+    public delegate void _IPDFEditorShellEvents_ModifiedEventHandler(object sender, _IPDFEditorShellEvents_ModifiedEvent e);
+
+    public delegate void _IPDFEditorShellEvents_OpenURLEventHandler(object sender, _IPDFEditorShellEvents_OpenURLEvent e);
+
+    public delegate void _IPDFEditorShellEvents_PreCloseDocumentEventHandler(object sender, _IPDFEditorShellEvents_PreCloseDocumentEvent e);
+
+    public delegate void _IPDFEditorShellEvents_PrintDocumentObjectEventHandler(object sender, _IPDFEditorShellEvents_PrintDocumentObjectEvent e);
+
+    public delegate void _IPDFEditorShellEvents_ProcessActionEventHandler(object sender, _IPDFEditorShellEvents_ProcessActionEvent e);
+
+    public delegate void _IPDFEditorShellEvents_ShowDialogEventHandler(object sender, _IPDFEditorShellEvents_ShowDialogEvent e);
+
+    public delegate void _IPDFEditorShellEvents_ShowPopupMenuEventHandler(object sender, _IPDFEditorShellEvents_ShowPopupMenuEvent e);
+
+    public delegate void _IPDFEditorShellEvents_StartProgressEventHandler(object sender, _IPDFEditorShellEvents_StartProgressEvent e);
+
+    public delegate void _IPDFEditorShellEvents_StatusTextChangedEventHandler(object sender, _IPDFEditorShellEvents_StatusTextChangedEvent e);
+
+    public delegate void _IPDFEditorShellEvents_StopProgressEventHandler(object sender, _IPDFEditorShellEvents_StopProgressEvent e);
+
+    public delegate void _IPDFEditorShellEvents_UpdateProgressEventHandler(object sender, _IPDFEditorShellEvents_UpdateProgressEvent e);
 }

@@ -229,4 +229,12 @@ namespace AxIPDFEDITORLib
 			this.propertyName = propertyName;
 		}
 	}
+
+	public delegate void _IPDFEditorTextAnnotationViewAdapterEvents_CaptionEventHandler(object sender, _IPDFEditorTextAnnotationViewAdapterEvents_CaptionEvent e);
+
+	public delegate void _IPDFEditorTextAnnotationViewAdapterEvents_SetRectEventHandler(object sender, _IPDFEditorTextAnnotationViewAdapterEvents_SetRectEvent e);
+
+	public delegate void _IPDFEditorTextAnnotationViewAdapterEvents_UpdateEventHandler(object sender, _IPDFEditorTextAnnotationViewAdapterEvents_UpdateEvent e);
+
+	public delegate void _IPDFEditorTextAnnotationViewAdapterEvents_VisibleEventHandler(object sender, _IPDFEditorTextAnnotationViewAdapterEvents_VisibleEvent e);
 }

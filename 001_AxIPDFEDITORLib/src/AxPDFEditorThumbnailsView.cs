@@ -280,4 +280,6 @@ namespace AxIPDFEDITORLib
 			this.reason = reason;
 		}
 	}
+
+	public delegate void _IPDFEditorThumbnailsViewEvents_RenderingStatusChangedEventHandler(object sender, _IPDFEditorThumbnailsViewEvents_RenderingStatusChangedEvent e);
 }

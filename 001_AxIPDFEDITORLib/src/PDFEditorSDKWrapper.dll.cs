@@ -850,8 +850,8 @@ namespace AxIPDFEDITORLib {
     }
 
     /// <summary>
-    /// Handler delegates for bookmark and document view events. Each one takes the sender and a
-    /// matching argument class, following the same pattern as the form manager events.
+    /// Handler delegates for bookmark events. Each one takes the sender and a matching argument
+    /// class, following the same pattern as the form manager events.
     /// </summary>
     public delegate void _IPDFEditorDocumentBookmarksEvents_ChangeEventHandler(object sender, _IPDFEditorDocumentBookmarksEvents_ChangeEvent e);
 
@@ -859,15 +859,25 @@ namespace AxIPDFEDITORLib {
 
     public delegate void _IPDFEditorDocumentBookmarksEvents_RemoveEventHandler(object sender, _IPDFEditorDocumentBookmarksEvents_RemoveEvent e);
 
-    public delegate void _IPDFEditorDocumentViewEvents_ChangeURLEventHandler(object sender, _IPDFEditorDocumentViewEvents_ChangeURLEvent e);
+    public delegate void _IPDFEditorFormManagerEvents_CalculateEventHandler(object sender, _IPDFEditorFormManagerEvents_CalculateEvent e);
 
-    public delegate void _IPDFEditorDocumentViewEvents_CreateViewEventHandler(object sender, _IPDFEditorDocumentViewEvents_CreateViewEvent e);
+    public delegate void _IPDFEditorFormManagerEvents_FieldChangedEventHandler(object sender, _IPDFEditorFormManagerEvents_FieldChangedEvent e);
 
-    public delegate void _IPDFEditorDocumentViewEvents_CurrentPageChangedEventHandler(object sender, _IPDFEditorDocumentViewEvents_CurrentPageChangedEvent e);
+    public delegate void _IPDFEditorFormManagerEvents_FormatEventHandler(object sender, _IPDFEditorFormManagerEvents_FormatEvent e);
 
-    public delegate void _IPDFEditorDocumentViewEvents_ModifiedEventHandler(object sender, _IPDFEditorDocumentViewEvents_ModifiedEvent e);
+    public delegate void _IPDFEditorFormManagerEvents_GotFocusEventHandler(object sender, _IPDFEditorFormManagerEvents_GotFocusEvent e);
 
-    public delegate void _IPDFEditorDocumentViewEvents_RenderingStatusChangedEventHandler(object sender, _IPDFEditorDocumentViewEvents_RenderingStatusChangedEvent e);
+    public delegate void _IPDFEditorFormManagerEvents_KeyStrokeEventHandler(object sender, _IPDFEditorFormManagerEvents_KeyStrokeEvent e);
 
-    public delegate void _IPDFEditorDocumentViewEvents_StatusTextChangedEventHandler(object sender, _IPDFEditorDocumentViewEvents_StatusTextChangedEvent e);
+    public delegate void _IPDFEditorFormManagerEvents_LostFocusEventHandler(object sender, _IPDFEditorFormManagerEvents_LostFocusEvent e);
+
+    public delegate void _IPDFEditorFormManagerEvents_MouseDownEventHandler(object sender, _IPDFEditorFormManagerEvents_MouseDownEvent e);
+
+    public delegate void _IPDFEditorFormManagerEvents_MouseInEventHandler(object sender, _IPDFEditorFormManagerEvents_MouseInEvent e);
+
+    public delegate void _IPDFEditorFormManagerEvents_MouseOutEventHandler(object sender, _IPDFEditorFormManagerEvents_MouseOutEvent e);
+
+    public delegate void _IPDFEditorFormManagerEvents_MouseUpEventHandler(object sender, _IPDFEditorFormManagerEvents_MouseUpEvent e);
+
+    public delegate void _IPDFEditorFormManagerEvents_ValidateEventHandler(object sender, _IPDFEditorFormManagerEvents_ValidateEvent e);
 }

@@ -13,6 +13,9 @@ namespace IPDFEDITORLib
 	[ComImport]
 	public interface IPDFEditorPDFCommentsPanelAdapter
 	{
+		[DispId(1)]
+		PDFEditorDocumentView DocumentView { [return: MarshalAs(UnmanagedType.Interface)] get; [param: MarshalAs(UnmanagedType.Interface)] set; }
+
 		[DispId(2)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void ChangeFocused([In] int commentID, [In] int reason);

@@ -12,6 +12,18 @@ namespace IPDFEDITORLib
 	[ComImport]
 	public interface IPDFEditorPrintPreview
 	{
+		[DispId(1)]
+		PDFEditorDocumentView DocumentView { [return: MarshalAs(UnmanagedType.Interface)] get; [param: MarshalAs(UnmanagedType.Interface)] set; }
+
+		[DispId(2)]
+		int CurrentPage { get; set; }
+
+		[DispId(3)]
+		int Rows { get; set; }
+
+		[DispId(4)]
+		int Columns { get; set; }
+
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(5)]
 		void ZoomIn();
@@ -19,5 +31,14 @@ namespace IPDFEDITORLib
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(6)]
 		void ZoomOut();
+
+		[DispId(7)]
+		bool CanZoomIn { get; }
+
+		[DispId(8)]
+		bool CanZoomOut { get; }
+
+		[DispId(9)]
+		int PageCount { get; }
 	}
 }

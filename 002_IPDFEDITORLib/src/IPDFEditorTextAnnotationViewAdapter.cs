@@ -16,5 +16,7 @@ namespace IPDFEDITORLib
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1)]
 		void AttachToHWND([In] int hWnd);
+		[DispId(2)]
+		PDFEditorAnnotation Annotation { [return: MarshalAs(UnmanagedType.Interface)] get; [param: MarshalAs(UnmanagedType.Interface)] set; }
 	}
 }

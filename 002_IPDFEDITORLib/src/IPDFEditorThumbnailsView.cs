@@ -10,6 +10,15 @@ namespace IPDFEDITORLib
 	[ComImport]
 	public interface IPDFEditorThumbnailsView
 	{
+		[DispId(-524)]
+		bool Valid { get; set; }
+
+		[DispId(-522)]
+		stdole.IPictureDisp MouseIcon { [return: MarshalAs(UnmanagedType.Interface)] get; [param: MarshalAs(UnmanagedType.Interface)] set; }
+
+		[DispId(-514)]
+		bool Enabled { get; set; }
+
 		/// <summary>
 		/// DispId -512 is the standard OLE font property; let_ assigns the font object by reference
 		/// rather than copying it.
@@ -27,5 +36,23 @@ namespace IPDFEDITORLib
 		[DispId(-522)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void let_MouseIcon([In][MarshalAs(UnmanagedType.Interface)][ComAliasName("stdole.IPictureDisp")] IPictureDisp ppMouseIcon);
+
+		[DispId(-512)]
+		stdole.IFontDisp Font { [return: MarshalAs(UnmanagedType.Interface)] get; [param: MarshalAs(UnmanagedType.Interface)] set; }
+
+		[DispId(-501)]
+		uint BackColor { get; set; }
+
+		[DispId(1)]
+		PDFEditorDocumentView DocumentView { [return: MarshalAs(UnmanagedType.Interface)] get; [param: MarshalAs(UnmanagedType.Interface)] set; }
+
+		[DispId(2)]
+		string ViewMode { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(3)]
+		string ViewModes { [return: MarshalAs(UnmanagedType.BStr)] get; }
+
+		[DispId(4)]
+		bool LockPages { get; set; }
 	}
 }

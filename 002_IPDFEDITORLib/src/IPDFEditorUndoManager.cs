@@ -29,6 +29,12 @@ namespace IPDFEDITORLib
 		[DispId(3)]
 		bool CancelUndoGrouping([In] int undoGroupIndex, [In] bool bCallUndo);
 
+		[DispId(4)]
+		bool CanUndo { get; }
+
+		[DispId(5)]
+		bool CanRedo { get; }
+
 		/// <summary>
 		/// Count defaults to one step; the result reports whether undo happened.
 		/// </summary>
@@ -44,10 +50,16 @@ namespace IPDFEDITORLib
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void AddUndo([In] int operationID);
 
+		[DispId(9)]
+		int CurrentLevel { get; }
+
 		[DispId(10)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		string GetShortName([In] int Level);
+
+		[DispId(11)]
+		int LevelCount { get; }
 
 		/// <summary>
 		/// Both stacks are cleared unless a flag is passed as false.
@@ -55,6 +67,12 @@ namespace IPDFEDITORLib
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(12)]
 		void ClearStack([In] bool clearUndo = true, [In] bool clearRedo = true);
+
+		[DispId(13)]
+		bool Direction { get; }
+
+		[DispId(14)]
+		PDFEditorDocument Document { [return: MarshalAs(UnmanagedType.Interface)] get; [param: MarshalAs(UnmanagedType.Interface)] set; }
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(15)]

@@ -128,6 +128,18 @@ namespace IPDFEDITORLib
     [ComImport, TypeLibType((short) 0x1040), Guid("648D85F0-8273-4A5B-BD65-7FCB092BFF3F")]
     public interface IPDFEditorDocInfoPanel
     {
+        [DispId(-518)]
+        string Caption { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(-516)]
+        bool TabStop { get; set; }
+
+        [DispId(1)]
+        PDFEditorDocumentView DocumentView { [return: MarshalAs(UnmanagedType.Interface)] get; [param: MarshalAs(UnmanagedType.Interface)] set; }
+
+        [DispId(2)]
+        bool IsDirty { get; }
+
         /// <summary>
         /// Returns the component's boolean result. COM interop converts this from a VARIANT_BOOL or
         /// HRESULT-backed return value.
@@ -138,9 +150,24 @@ namespace IPDFEDITORLib
         [MethodImpl(MethodImplOptions.InternalCall), DispId(4)]
         void EndDialog(bool bOk);
 
+        [DispId(5)]
+        string Category { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(6)]
+        string Categories { [return: MarshalAs(UnmanagedType.BStr)] get; }
+
+        [DispId(8)]
+        int MinWidth { get; }
+
+        [DispId(9)]
+        int MinHeight { get; }
+
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(10)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         object get_CategoryIcon([In, MarshalAs(UnmanagedType.BStr)] string Category);
+
+        [DispId(11)]
+        int ButtonCount { get; }
 
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(12)]
         [return: MarshalAs(UnmanagedType.BStr)]
@@ -148,6 +175,9 @@ namespace IPDFEDITORLib
 
         [MethodImpl(MethodImplOptions.InternalCall), DispId(13)]
         void ButtonPress([In] int index);
+
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_CategoryCaption([In, MarshalAs(UnmanagedType.BStr)] string category);
     }
 
     [ComImport, Guid("36A27C07-7116-4748-9B25-F9E2FD10F87E"), TypeLibType((short) 0x1040)]

@@ -179,6 +179,36 @@ namespace IPDFEDITORLib {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(13)]
         public virtual extern void ButtonPress([System.Runtime.InteropServices.InAttribute()] int index) ;
+
+        [DispId(-518)]
+        public virtual extern string Caption { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(-516)]
+        public virtual extern bool TabStop { get; set; }
+
+        [DispId(1)]
+        public virtual extern PDFEditorDocumentView DocumentView { [return: MarshalAs(UnmanagedType.Interface)] get; [param: MarshalAs(UnmanagedType.Interface)] set; }
+
+        [DispId(2)]
+        public virtual extern bool IsDirty { get; }
+
+        [DispId(5)]
+        public virtual extern string Category { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(6)]
+        public virtual extern string Categories { [return: MarshalAs(UnmanagedType.BStr)] get; }
+
+        [DispId(8)]
+        public virtual extern int MinWidth { get; }
+
+        [DispId(9)]
+        public virtual extern int MinHeight { get; }
+
+        [DispId(11)]
+        public virtual extern int ButtonCount { get; }
+
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string get_CategoryCaption([In, MarshalAs(UnmanagedType.BStr)] string category);
     }
     /// <summary>
     /// All editing happens a page at a time, so you need to access specific pages to perform edits.  You can add annotations, extract content, render the page to a bitmap, and control the size, for example.  You can only use DocPage objects once the associated document is performing a rendering operation.
@@ -263,6 +293,15 @@ namespace IPDFEDITORLib {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(4)]
         public virtual extern void Move([System.Runtime.InteropServices.InAttribute()] int bookmarkID, [System.Runtime.InteropServices.InAttribute()] int relatedID, [System.Runtime.InteropServices.InAttribute()] int relationship) ;
+
+        [DispId(-524)]
+        public virtual extern bool Valid { get; set; }
+
+        [DispId(1)]
+        public virtual extern PDFEditorDocument Document { [return: MarshalAs(UnmanagedType.Interface)] get; [param: MarshalAs(UnmanagedType.Interface)] set; }
+
+        [DispId(3)]
+        public virtual extern PDFEditorBookmarks Items { [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
     /// <summary>
     /// You create instances of the Document object to create, modify, print and perform other actions on PDF documents.

@@ -15,6 +15,27 @@ namespace IPDFEDITORLib
     [ComSourceInterfaces(typeof(IPDFEDITORLib._IPDFEditorDocumentViewEvents))]
     public class PDFEditorDocumentViewClass : IPDFEditorDocumentView, PDFEditorDocumentView, _IPDFEditorDocumentViewEvents_Event
     {
+
+        [DispId(-524)]
+        public virtual extern bool Valid { get; set; }
+
+        [DispId(-501)]
+        public virtual extern uint BackColor { get; set; }
+
+        [DispId(3)]
+        public virtual extern PDFEditorDocument Document { [return: MarshalAs(UnmanagedType.Interface)] get; [param: MarshalAs(UnmanagedType.Interface)] set; }
+
+        [DispId(4)]
+        public virtual extern double SizeHorizontal { get; }
+
+        [DispId(5)]
+        public virtual extern double ScrollPosHorizontal { get; }
+
+        [DispId(6)]
+        public virtual extern double SizeVertical { get; }
+
+        [DispId(7)]
+        public virtual extern double ScrollPosVertical { get; }
         
         /// <summary>
         /// Each DispId must match the number in the type library. The numbers skip values, so never
@@ -37,12 +58,24 @@ namespace IPDFEDITORLib
         
         [DispId(13)]
         public virtual extern void ScrollTo([In] double x, [In] double y, [In] int reason);
+
+        [DispId(14)]
+        public virtual extern string URL { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
         
         [DispId(15)]
         public virtual extern bool ValidateAction([MarshalAs(UnmanagedType.BStr), In] string Action);
         
         [DispId(16)]
         public virtual extern bool ProcessAction([MarshalAs(UnmanagedType.BStr), In] string Name, [MarshalAs(UnmanagedType.BStr), In] string itemName);
+
+        [DispId(17)]
+        public virtual extern int CurrentPage { get; set; }
+
+        [DispId(18)]
+        public virtual extern tagPDFEditorDocumentView_ZoomType ZoomType { get; set; }
+
+        [DispId(19)]
+        public virtual extern double Zoom { get; set; }
         
         /// <summary>
         /// pVal is a ref so the component can return a new picture object in the caller's variable.
@@ -50,6 +83,12 @@ namespace IPDFEDITORLib
         /// </summary>
         [DispId(20)]
         public virtual extern void GetImage([In] int Left, [In] int Top, [In] int Width, [In] int Height, [MarshalAs(UnmanagedType.Interface), In, Out, ComAliasName("stdole.IPictureDisp")] ref IPictureDisp pVal);
+
+        [DispId(21)]
+        public virtual extern int ImageWidth { get; }
+
+        [DispId(22)]
+        public virtual extern int ImageHeight { get; }
         
         /// <summary>
         /// The four out doubles carry the found area and are filled by the component. Read them
@@ -177,6 +216,9 @@ namespace IPDFEDITORLib
     [ComImport]
     public class PDFEditorFormManagerClass : IPDFEditorFormManager, PDFEditorFormManager, IPDFEDITORLib._IPDFEditorFormManagerEvents_Event
     {
+
+        [DispId(1)]
+        public virtual extern PDFEditorDocument Document { [return: MarshalAs(UnmanagedType.Interface)] get; [param: MarshalAs(UnmanagedType.Interface)] set; }
         
         /// <summary>
         /// UnmanagedType.Struct marshals object as a VARIANT, so NameOrID accepts either a field
@@ -235,6 +277,21 @@ namespace IPDFEDITORLib
         public virtual extern void add_KeyStroke(_IPDFEditorFormManagerEvents_KeyStrokeEventHandler value);
 
         public virtual extern void remove_KeyStroke(_IPDFEditorFormManagerEvents_KeyStrokeEventHandler value);
+
+        [DispId(4)]
+        public virtual extern PDFEditorFormFields Fields { [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        [DispId(5)]
+        public virtual extern PDFEditorFieldProps Scripts { [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        [DispId(6)]
+        public virtual extern PDFEditorWidgets Widgets { [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        [DispId(7)]
+        public virtual extern PDFEditorIDs CalcOrder { [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        [DispId(8)]
+        public virtual extern bool HasSignatures { get; }
     }
     
     [Guid("2E056F4D-B5E1-47B6-9450-EDB88728A165")]
@@ -320,6 +377,9 @@ namespace IPDFEDITORLib
         
         [DispId(2)]
         public virtual extern void ChangeSelection([In] int bookmarkID, [In] bool bSelect);
+
+        [DispId(3)]
+        public virtual extern PDFEditorDocumentView DocumentView { [return: MarshalAs(UnmanagedType.Interface)] get; [param: MarshalAs(UnmanagedType.Interface)] set; }
     }
     
     [Guid("2042184A-4BD3-42C3-9592-9C1CBB7B7069")]
@@ -329,6 +389,9 @@ namespace IPDFEDITORLib
     [ClassInterface(ClassInterfaceType.None)]
     public class PDFEditorPDFCommentsPanelAdapterClass : IPDFEditorPDFCommentsPanelAdapter, PDFEditorPDFCommentsPanelAdapter, IPDFEDITORLib._IPDFEditorPDFCommentsPanelAdapterEvents_Event
     {
+
+        [DispId(1)]
+        public virtual extern PDFEditorDocumentView DocumentView { [return: MarshalAs(UnmanagedType.Interface)] get; [param: MarshalAs(UnmanagedType.Interface)] set; }
         
         [DispId(2)]
         public virtual extern void ChangeFocused([In] int commentID, [In] int reason);
@@ -391,12 +454,33 @@ namespace IPDFEDITORLib
     [ComImport]
     public class PDFEditorPrintPreviewClass : IPDFEditorPrintPreview, PDFEditorPrintPreview, IPDFEDITORLib._IPDFEditorPrintPreviewEvents_Event
     {
+
+        [DispId(1)]
+        public virtual extern PDFEditorDocumentView DocumentView { [return: MarshalAs(UnmanagedType.Interface)] get; [param: MarshalAs(UnmanagedType.Interface)] set; }
+
+        [DispId(2)]
+        public virtual extern int CurrentPage { get; set; }
+
+        [DispId(3)]
+        public virtual extern int Rows { get; set; }
+
+        [DispId(4)]
+        public virtual extern int Columns { get; set; }
         
         [DispId(5)]
         public virtual extern void ZoomIn();
         
         [DispId(6)]
         public virtual extern void ZoomOut();
+
+        [DispId(7)]
+        public virtual extern bool CanZoomIn { get; }
+
+        [DispId(8)]
+        public virtual extern bool CanZoomOut { get; }
+
+        [DispId(9)]
+        public virtual extern int PageCount { get; }
     }
     
     [ClassInterface(ClassInterfaceType.None)]

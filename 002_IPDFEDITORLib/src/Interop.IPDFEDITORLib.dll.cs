@@ -51,6 +51,9 @@ namespace IPDFEDITORLib {
 
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void remove_Update(_IPDFEditorTextAnnotationViewAdapterEvents_UpdateEventHandler handler);
+
+    [DispId(2)]
+    public virtual extern PDFEditorAnnotation Annotation { [return: MarshalAs(UnmanagedType.Interface)] get; [param: MarshalAs(UnmanagedType.Interface)] set; }
   }
   
   [ComImport()]
@@ -59,6 +62,15 @@ namespace IPDFEDITORLib {
   [TypeLibType(TypeLibTypeFlags.FCanCreate)]
   [Guid("1BF88B1F-18BC-4927-99E0-CF8A1F768903")]
   public class PDFEditorThumbnailsViewClass : IPDFEditorThumbnailsView, PDFEditorThumbnailsView, _IPDFEditorThumbnailsViewEvents_Event {
+
+    [DispId(-524)]
+    public virtual extern bool Valid { get; set; }
+
+    [DispId(-522)]
+    public virtual extern stdole.IPictureDisp MouseIcon { [return: MarshalAs(UnmanagedType.Interface)] get; [param: MarshalAs(UnmanagedType.Interface)] set; }
+
+    [DispId(-514)]
+    public virtual extern bool Enabled { get; set; }
     
     /// <summary>
     /// DispId -512 is the standard stock Font property. The "let_" accessor assigns the value by
@@ -83,6 +95,24 @@ namespace IPDFEDITORLib {
 
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void remove_RenderingStatusChanged(_IPDFEditorThumbnailsViewEvents_RenderingStatusChangedEventHandler handler);
+
+    [DispId(-512)]
+    public virtual extern stdole.IFontDisp Font { [return: MarshalAs(UnmanagedType.Interface)] get; [param: MarshalAs(UnmanagedType.Interface)] set; }
+
+    [DispId(-501)]
+    public virtual extern uint BackColor { get; set; }
+
+    [DispId(1)]
+    public virtual extern PDFEditorDocumentView DocumentView { [return: MarshalAs(UnmanagedType.Interface)] get; [param: MarshalAs(UnmanagedType.Interface)] set; }
+
+    [DispId(2)]
+    public virtual extern string ViewMode { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+
+    [DispId(3)]
+    public virtual extern string ViewModes { [return: MarshalAs(UnmanagedType.BStr)] get; }
+
+    [DispId(4)]
+    public virtual extern bool LockPages { get; set; }
   }
   
   [ComImport()]
@@ -111,6 +141,12 @@ namespace IPDFEDITORLib {
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(3)]
     public virtual extern bool CancelUndoGrouping([In] int undoGroupIndex, [In] bool bCallUndo);
+
+    [DispId(4)]
+    public virtual extern bool CanUndo { get; }
+
+    [DispId(5)]
+    public virtual extern bool CanRedo { get; }
     
     /// <summary>
     /// Count is the number of steps to go back, one by default; the result reports whether the undo
@@ -127,11 +163,17 @@ namespace IPDFEDITORLib {
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(8)]
     public virtual extern void AddUndo([In] int operationID);
+
+    [DispId(9)]
+    public virtual extern int CurrentLevel { get; }
     
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(10)]
     [return: MarshalAs(UnmanagedType.BStr)]
     public virtual extern string GetShortName([In] int Level);
+
+    [DispId(11)]
+    public virtual extern int LevelCount { get; }
     
     /// <summary>
     /// Either stack can be cleared on its own; by default both are emptied.
@@ -139,6 +181,12 @@ namespace IPDFEDITORLib {
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(12)]
     public virtual extern void ClearStack([In] bool clearUndo = true, [In] bool clearRedo = true);
+
+    [DispId(13)]
+    public virtual extern bool Direction { get; }
+
+    [DispId(14)]
+    public virtual extern PDFEditorDocument Document { [return: MarshalAs(UnmanagedType.Interface)] get; [param: MarshalAs(UnmanagedType.Interface)] set; }
     
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(15)]

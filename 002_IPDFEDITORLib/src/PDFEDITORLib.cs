@@ -72,6 +72,10 @@ namespace IPDFEDITORLib
 	[ComImport, Guid("711365C2-526F-4BA9-BCCB-B4AAC7B3C00D"), InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FDual)]
 	public interface IPDFEditorDocumentBookmarks
 	{
+		[DispId(-524)]
+		bool Valid { get; set; }
+		[DispId(1)]
+		PDFEditorDocument Document { [return: MarshalAs(UnmanagedType.Interface)] get; [param: MarshalAs(UnmanagedType.Interface)] set; }
 		/// <summary>
 		/// Style defaults to an empty string and pParent to null. Both are passed as-is by callers
 		/// that omit them.
@@ -79,6 +83,8 @@ namespace IPDFEDITORLib
 		[DispId(2)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		PDFEditorBookmark InsertItem([In, MarshalAs(UnmanagedType.Interface)] PDFEditorDocumentView view, [In] int pos, [In, MarshalAs(UnmanagedType.BStr)] string Caption, [In, Optional, MarshalAs(UnmanagedType.BStr), DefaultParameterValue("")] string Style, [In, Optional, MarshalAs(UnmanagedType.Interface), DefaultParameterValue(null)] PDFEditorBookmark pParent);
+		[DispId(3)]
+		PDFEditorBookmarks Items { [return: MarshalAs(UnmanagedType.Interface)] get; }
 		[DispId(4)]
 		void Move([In] int bookmarkID, [In] int relatedID, [In] int relationship);
 	}
@@ -96,6 +102,20 @@ namespace IPDFEDITORLib
 	[TypeLibType(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FDual)]
 	public interface IPDFEditorDocumentView
 	{
+		[DispId(-524)]
+		bool Valid { get; set; }
+		[DispId(-501)]
+		uint BackColor { get; set; }
+		[DispId(3)]
+		PDFEditorDocument Document { [return: MarshalAs(UnmanagedType.Interface)] get; [param: MarshalAs(UnmanagedType.Interface)] set; }
+		[DispId(4)]
+		double SizeHorizontal { get; }
+		[DispId(5)]
+		double ScrollPosHorizontal { get; }
+		[DispId(6)]
+		double SizeVertical { get; }
+		[DispId(7)]
+		double ScrollPosVertical { get; }
 		[DispId(8)]
 		void PreparePrintPreview([In, Out, MarshalAs(UnmanagedType.Interface)] PDFEditorPrintInfo pInfo);
 		[DispId(9)]
@@ -108,12 +128,24 @@ namespace IPDFEDITORLib
 		void ClosePrintPreview([In, Out, MarshalAs(UnmanagedType.Interface)] PDFEditorPrintInfo pInfo);
 		[DispId(13)]
 		void ScrollTo([In] double x, [In] double y, [In] int reason);
+		[DispId(14)]
+		string URL { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
 		[DispId(15)]
 		bool ValidateAction([In, MarshalAs(UnmanagedType.BStr)] string Action);
 		[DispId(16)]
 		bool ProcessAction([In, MarshalAs(UnmanagedType.BStr)] string Name, [In, MarshalAs(UnmanagedType.BStr)] string itemName);
+		[DispId(17)]
+		int CurrentPage { get; set; }
+		[DispId(18)]
+		tagPDFEditorDocumentView_ZoomType ZoomType { get; set; }
+		[DispId(19)]
+		double Zoom { get; set; }
 		[DispId(20)]
 		void GetImage([In] int Left, [In] int Top, [In] int Width, [In] int Height, [In, Out, MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IPictureDisp")] ref stdole.IPictureDisp pVal);
+		[DispId(21)]
+		int ImageWidth { get; }
+		[DispId(22)]
+		int ImageHeight { get; }
 		[DispId(23)]
 		bool FindTextOnPage([In, MarshalAs(UnmanagedType.BStr)] string textToFind, [In] int page, [In] int searchOpt, [In] tagPDFEditor_FindTextOnPageType findType, out double pAreaX, out double pAreaY, out double pAreaWidth, out double pAreaHeight, [In] bool bHighlight);
 		[DispId(24)]
@@ -176,6 +208,8 @@ namespace IPDFEDITORLib
 	[ComImport, InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FDual), Guid("B2193CBC-D6AD-4FC2-9D4C-CC39D71D688C")]
 	public interface IPDFEditorFormManager
 	{
+		[DispId(1)]
+		PDFEditorDocument Document { [return: MarshalAs(UnmanagedType.Interface)] get; [param: MarshalAs(UnmanagedType.Interface)] set; }
 		/// <summary>
 		/// MarshalAs Struct sends both object arguments as VARIANTs. NameOrID can therefore hold a
 		/// string name or a numeric id, and value any VARIANT-compatible type.
@@ -184,6 +218,16 @@ namespace IPDFEDITORLib
 		bool SetFieldValue([In, MarshalAs(UnmanagedType.Struct)] object NameOrID, [In, MarshalAs(UnmanagedType.Struct)] object value);
 		[DispId(3)]
 		bool GetFieldProp([In, MarshalAs(UnmanagedType.Struct)] object NameOrID, [In, MarshalAs(UnmanagedType.BStr)] string PropName, [MarshalAs(UnmanagedType.Struct), Out] out object PropValue);
+		[DispId(4)]
+		PDFEditorFormFields Fields { [return: MarshalAs(UnmanagedType.Interface)] get; }
+		[DispId(5)]
+		PDFEditorFieldProps Scripts { [return: MarshalAs(UnmanagedType.Interface)] get; }
+		[DispId(6)]
+		PDFEditorWidgets Widgets { [return: MarshalAs(UnmanagedType.Interface)] get; }
+		[DispId(7)]
+		PDFEditorIDs CalcOrder { [return: MarshalAs(UnmanagedType.Interface)] get; }
+		[DispId(8)]
+		bool HasSignatures { get; }
 	}
 
 	[TypeLibType(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FDual), Guid("C0065F8A-B0B0-4AA9-A3C4-B6259ACA06B2"), InterfaceType(ComInterfaceType.InterfaceIsDual), ComImport]
@@ -234,6 +278,8 @@ namespace IPDFEDITORLib
 		void ChangeFocused([In] int bookmarkID, [In] int reason);
 		[DispId(2)]
 		void ChangeSelection([In] int bookmarkID, [In] bool bSelect);
+		[DispId(3)]
+		PDFEditorDocumentView DocumentView { [return: MarshalAs(UnmanagedType.Interface)] get; [param: MarshalAs(UnmanagedType.Interface)] set; }
 	}
 
 	[ComImport, Guid("083AE954-2FCE-41A7-87C5-B81C997FA13E"), InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FDual)]
@@ -268,5 +314,96 @@ namespace IPDFEDITORLib
 	[ComImport, Guid("172A6E20-F9CD-4429-AC23-5969622AE5AE"), InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FDual)]
 	public interface PDFEditorAnnotationType
 	{
+	}
+
+	/// <summary>
+	/// Default interface of the editor shell control, with the members its wrapper calls. The
+	/// properties carry the wrapper's DispIds; its methods carry none.
+	/// </summary>
+	[ComImport, Guid("70748202-7C43-479E-A7EB-07479D0C701E"), InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FDual)]
+	public interface IPDFEditorShell
+	{
+		[DispId(6)]
+		bool CancelEvent { get; set; }
+		[DispId(7)]
+		PDFEditorDocuments Documents { [return: MarshalAs(UnmanagedType.Interface)] get; }
+		[DispId(8)]
+		bool ShowSplash { get; set; }
+		[DispId(11)]
+		PDFEditorOptionsPanels OptionsPanels { [return: MarshalAs(UnmanagedType.Interface)] get; }
+		[DispId(12)]
+		int FrameHWND { get; set; }
+		[DispId(14)]
+		string SplashStatusText { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+		[DispId(21)]
+		string FileTypes { [return: MarshalAs(UnmanagedType.BStr)] get; }
+		[DispId(22)]
+		string DefaultMessageBoxCaption { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+		[DispId(24)]
+		bool InFullScreen { get; set; }
+		[DispId(27)]
+		string ApplicationBind { [return: MarshalAs(UnmanagedType.BStr)] get; }
+		[DispId(30)]
+		bool EnableWebIntegration { get; set; }
+		[DispId(31)]
+		PDFEditorActionItem ActionsRootItem { [return: MarshalAs(UnmanagedType.Interface)] get; }
+		[DispId(44)]
+		string SerialNumber { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+		[DispId(45)]
+		string VersionInfo { [return: MarshalAs(UnmanagedType.BStr)] get; }
+		[DispId(50)]
+		bool ProhibitJavascript { get; set; }
+		[DispId(51)]
+		bool RestrictSecurePDFs { get; set; }
+		[DispId(52)]
+		bool ProhibitSignatures { get; set; }
+		bool ValidateAction([In, MarshalAs(UnmanagedType.BStr)] string action, [In] object sender);
+		bool ProcessAction([In, MarshalAs(UnmanagedType.BStr)] string name, [In, MarshalAs(UnmanagedType.BStr)] string itemName, [In] object sender);
+		[return: MarshalAs(UnmanagedType.Interface)]
+		PDFEditorActionItem FindActionItem([In, MarshalAs(UnmanagedType.BStr)] string fullName);
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string FormFullActionItemName([In, MarshalAs(UnmanagedType.BStr)] string parentFullName, [In, MarshalAs(UnmanagedType.BStr)] string actionName, [In, MarshalAs(UnmanagedType.BStr)] string itemName);
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string get_ActionValue([In, MarshalAs(UnmanagedType.BStr)] string actionName);
+		void set_ActionValue([In, MarshalAs(UnmanagedType.BStr)] string actionName, [In, MarshalAs(UnmanagedType.BStr)] string pVal);
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string get_DefaultSettingValue([In, MarshalAs(UnmanagedType.BStr)] string moduleName, [In, MarshalAs(UnmanagedType.BStr)] string itemName);
+		void set_DefaultSettingValue([In, MarshalAs(UnmanagedType.BStr)] string moduleName, [In, MarshalAs(UnmanagedType.BStr)] string itemName, [In, MarshalAs(UnmanagedType.BStr)] string pVal);
+		bool CompareURL([In, MarshalAs(UnmanagedType.BStr)] string url1, [In, MarshalAs(UnmanagedType.BStr)] string url2);
+		int BeginHistoryGroup();
+		void EndHistoryGroup([In] int retIndex);
+		void CancelHistoryGroup([In] int retIndex);
+		bool ProcessTab([In] int hWnd, [In] int defBtn, [In] bool bForward);
+		void LoadPlugins([In, MarshalAs(UnmanagedType.BStr)] string pluginPath, [In] bool bRecurse);
+		[return: MarshalAs(UnmanagedType.Interface)]
+		PDFEditorDocument OpenOnIStream([In] object docStream, [In, MarshalAs(UnmanagedType.BStr)] string name, [In, MarshalAs(UnmanagedType.BStr)] string mimeType, [In] bool isEmbedded, [In, MarshalAs(UnmanagedType.BStr)] string initState, [In, Optional, DefaultParameterValue(true)] bool raiseEvent);
+		void AddLicenseBstr([In, MarshalAs(UnmanagedType.BStr)] string pluginName, [In, MarshalAs(UnmanagedType.BStr)] string license);
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetDocumentSecurityInfo([In, MarshalAs(UnmanagedType.BStr)] string uRL, [In, MarshalAs(UnmanagedType.BStr)] string mimeType);
+		void AboutBox();
+		[return: MarshalAs(UnmanagedType.Interface)]
+		PDFEditorDocument OpenURL([In, MarshalAs(UnmanagedType.BStr)] string uRL, [In, MarshalAs(UnmanagedType.BStr)] string mimeType, [In] bool isEmbedded, [In, MarshalAs(UnmanagedType.BStr)] string initState, [In, Optional, DefaultParameterValue(true)] bool raiseEvent);
+		void InitializeSubSystems();
+		void ProcessCommandLine([In, MarshalAs(UnmanagedType.BStr)] string cmdLine, [In, MarshalAs(UnmanagedType.BStr)] string path);
+		bool ValidatePageNumList([In, MarshalAs(UnmanagedType.BStr)] string numList, [In] int maxPageN);
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string FileTypeDescriptor([In, MarshalAs(UnmanagedType.BStr)] string fileType);
+		void RegisterFileType([In, MarshalAs(UnmanagedType.BStr)] string fileType);
+		void UnRegisterFileType([In, MarshalAs(UnmanagedType.BStr)] string fileType);
+		bool IsFileTypeRegistered([In, MarshalAs(UnmanagedType.BStr)] string fileType);
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string get_Setting([In, MarshalAs(UnmanagedType.BStr)] string moduleName, [In, MarshalAs(UnmanagedType.BStr)] string itemName);
+		void set_Setting([In, MarshalAs(UnmanagedType.BStr)] string moduleName, [In, MarshalAs(UnmanagedType.BStr)] string itemName, [In, MarshalAs(UnmanagedType.BStr)] string pVal);
+		void StartSettingChanges();
+		void FinishSettingChanges();
+		void WriteToLog([In, MarshalAs(UnmanagedType.BStr)] string str);
+	}
+
+	[ComImport, Guid("F85246EB-BF89-4F26-AF22-FAEF46622AC7"), InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FDual)]
+	public interface IPDFEditorDocumentProtectManager
+	{
+		[DispId(1)]
+		bool IsProtected { get; }
+		bool get_IsDenied([In] object index);
 	}
 }
