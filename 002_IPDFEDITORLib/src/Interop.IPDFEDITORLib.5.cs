@@ -210,5 +210,11 @@ namespace IPDFEDITORLib
         [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
+
+        /// <summary>
+        /// The page with this 1-based number.
+        /// </summary>
+        [DispId(0)]
+        PDFEditorDocPage this[[In] int index] { [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 }

@@ -262,6 +262,9 @@ namespace IPDFEDITORLib {
         [System.Runtime.InteropServices.DispIdAttribute(-4)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern System.Collections.IEnumerator GetEnumerator() ;
+
+        [DispId(0)]
+        public virtual extern PDFEditorDocPage this[[In] int index] { [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
     /// <summary>
     /// This class has no summary. It is the document-level bookmark collection that raises events
@@ -475,6 +478,10 @@ namespace IPDFEDITORLib {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(33)]
         public virtual extern void ExtractPageEx([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string DestinationFileName, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue(0)] int LowPage, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue(-1)] int HighPage, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue(false)] bool ReverseOrder, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool IncludeBookmarks, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool IncludeAttachments) ;
+
+        public virtual extern int PageCount { get; }
+
+        public virtual extern PDFEditorDocPages Pages { [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
     /// <summary>
     /// You create instances of the Document object to create, modify, print and perform other actions on PDF documents.

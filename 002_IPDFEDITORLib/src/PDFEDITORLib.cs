@@ -67,6 +67,8 @@ namespace IPDFEDITORLib
 		void InsertPageEx([In] int BeforePage, [In, MarshalAs(UnmanagedType.BStr)] string SourceDocument, [In] int LowPage, [In, Optional, DefaultParameterValue(-1)] int HighPage, [In, Optional, DefaultParameterValue(false)] bool ReverseOrder, [In, Optional, DefaultParameterValue(true)] bool IncludeBookmarks, [In, Optional, DefaultParameterValue(false)] bool IncludeAttachments);
 		[DispId(33)]
 		void ExtractPageEx([In, MarshalAs(UnmanagedType.BStr)] string DestinationFileName, [In, Optional, DefaultParameterValue(0)] int LowPage, [In, Optional, DefaultParameterValue(-1)] int HighPage, [In, Optional, DefaultParameterValue(false)] bool ReverseOrder, [In, Optional, DefaultParameterValue(true)] bool IncludeBookmarks, [In, Optional, DefaultParameterValue(true)] bool IncludeAttachments);
+		int PageCount { get; }
+		PDFEditorDocPages Pages { [return: MarshalAs(UnmanagedType.Interface)] get; }
 	}
 
 	[ComImport, Guid("711365C2-526F-4BA9-BCCB-B4AAC7B3C00D"), InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FDual)]

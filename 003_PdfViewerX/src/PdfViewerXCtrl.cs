@@ -167,17 +167,17 @@ namespace PdfViewerX
 
 		public TxZoomType ZoomType
 		{
-			get { return m_pdfEditorDocumentView.ZoomType; }
+			get { return (TxZoomType)m_pdfEditorDocumentView.ZoomType; }
 			set
 			{
 				// Only the two fit modes can be set through this property. Free zoom comes only
 				// from setting Zoom.
-				if (m_pdfEditorDocumentView.ZoomType == value ||
+				if (ZoomType == value ||
 					(value != TxZoomType.ZtFitPage && value != TxZoomType.ZtFitWidth))
 				{
 					return;
 				}
-				m_pdfEditorDocumentView.ZoomType = value;
+				m_pdfEditorDocumentView.ZoomType = (tagPDFEditorDocumentView_ZoomType)value;
 				OnZoomChanged();
 			}
 		}
