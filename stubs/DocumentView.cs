@@ -32,7 +32,7 @@ namespace PDFEditorStandIn
 		}
 
 		/// <summary>
-		/// Toggled by the ShowHideComments action.
+		/// Toggled by the ShowHideComments action; a file opens with its comments shown.
 		/// </summary>
 		public bool CommentsVisible { get; private set; }
 
@@ -54,6 +54,7 @@ namespace PDFEditorStandIn
 				m_document = new Document(value);
 				m_url = value;
 				m_currentPage = 1;
+				CommentsVisible = true;
 				m_imageSize = Size.Empty;
 				UpdateImage();
 			}

@@ -7,7 +7,7 @@ using System.Drawing;
 
 namespace System.Windows.Forms
 {
-	public class ToolStripTextBox : swf::System.Windows.Forms.ToolStripTextBox
+	internal class ToolStripTextBox : swf::System.Windows.Forms.ToolStripTextBox
 	{
 		public override Size GetPreferredSize(Size constrainingSize)
 		{

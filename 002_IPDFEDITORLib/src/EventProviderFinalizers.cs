@@ -2,24 +2,35 @@
 
 namespace IPDFEDITORLib
 {
+	using System;
+	using System.Collections;
 	using System.Runtime.InteropServices;
+	using System.Runtime.InteropServices.ComTypes;
 
-	// The Finalize that each provider's Dispose calls: it disconnects every sink still advised and
-	// releases the connection point, leaving the provider as a last remove_ would.
+	/// <summary>
+	/// What the Finalize that each provider's Dispose calls does: it disconnects every sink still
+	/// advised and releases the connection point, leaving the provider as a last remove_ would.
+	/// </summary>
+	internal static class EventProviderSinks
+	{
+		internal static void Release<TSink>(ref IConnectionPoint connectionPoint, ref ArrayList sinkHelpers, Func<TSink, int> cookie)
+		{
+			if (connectionPoint == null)
+				return;
+			foreach (TSink sink in sinkHelpers)
+				connectionPoint.Unadvise(cookie(sink));
+			Marshal.ReleaseComObject(connectionPoint);
+			connectionPoint = null;
+			sinkHelpers = null;
+		}
+	}
+
 	internal sealed partial class _IPDFEditorShellEvents_EventProvider
 	{
 		private void Finalize()
 		{
 			lock (this)
-			{
-				if (m_ConnectionPoint == null)
-					return;
-				foreach (_IPDFEditorShellEvents_SinkHelper sink in m_aEventSinkHelpers)
-					m_ConnectionPoint.Unadvise(sink.m_dwCookie);
-				Marshal.ReleaseComObject(m_ConnectionPoint);
-				m_ConnectionPoint = null;
-				m_aEventSinkHelpers = null;
-			}
+				EventProviderSinks.Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, (_IPDFEditorShellEvents_SinkHelper sink) => sink.m_dwCookie);
 		}
 	}
 
@@ -28,15 +39,7 @@ namespace IPDFEDITORLib
 		private void Finalize()
 		{
 			lock (this)
-			{
-				if (m_ConnectionPoint == null)
-					return;
-				foreach (_IPDFEditorUndoManagerEvents_SinkHelper sink in m_aEventSinkHelpers)
-					m_ConnectionPoint.Unadvise(sink.m_dwCookie);
-				Marshal.ReleaseComObject(m_ConnectionPoint);
-				m_ConnectionPoint = null;
-				m_aEventSinkHelpers = null;
-			}
+				EventProviderSinks.Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, (_IPDFEditorUndoManagerEvents_SinkHelper sink) => sink.m_dwCookie);
 		}
 	}
 
@@ -45,15 +48,7 @@ namespace IPDFEDITORLib
 		private void Finalize()
 		{
 			lock (this)
-			{
-				if (m_ConnectionPoint == null)
-					return;
-				foreach (_IPDFEditorDocumentViewEvents_SinkHelper sink in m_aEventSinkHelpers)
-					m_ConnectionPoint.Unadvise(sink.m_dwCookie);
-				Marshal.ReleaseComObject(m_ConnectionPoint);
-				m_ConnectionPoint = null;
-				m_aEventSinkHelpers = null;
-			}
+				EventProviderSinks.Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, (_IPDFEditorDocumentViewEvents_SinkHelper sink) => sink.m_dwCookie);
 		}
 	}
 
@@ -62,15 +57,7 @@ namespace IPDFEDITORLib
 		private void Finalize()
 		{
 			lock (this)
-			{
-				if (m_ConnectionPoint == null)
-					return;
-				foreach (_IPDFEditorFormManagerEvents_SinkHelper sink in m_aEventSinkHelpers)
-					m_ConnectionPoint.Unadvise(sink.m_dwCookie);
-				Marshal.ReleaseComObject(m_ConnectionPoint);
-				m_ConnectionPoint = null;
-				m_aEventSinkHelpers = null;
-			}
+				EventProviderSinks.Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, (_IPDFEditorFormManagerEvents_SinkHelper sink) => sink.m_dwCookie);
 		}
 	}
 
@@ -79,15 +66,7 @@ namespace IPDFEDITORLib
 		private void Finalize()
 		{
 			lock (this)
-			{
-				if (m_ConnectionPoint == null)
-					return;
-				foreach (_IPDFEditorEvents_SinkHelper sink in m_aEventSinkHelpers)
-					m_ConnectionPoint.Unadvise(sink.m_dwCookie);
-				Marshal.ReleaseComObject(m_ConnectionPoint);
-				m_ConnectionPoint = null;
-				m_aEventSinkHelpers = null;
-			}
+				EventProviderSinks.Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, (_IPDFEditorEvents_SinkHelper sink) => sink.m_dwCookie);
 		}
 	}
 
@@ -96,15 +75,7 @@ namespace IPDFEDITORLib
 		private void Finalize()
 		{
 			lock (this)
-			{
-				if (m_ConnectionPoint == null)
-					return;
-				foreach (_IPDFEditorOptionsPanelEvents_SinkHelper sink in m_aEventSinkHelpers)
-					m_ConnectionPoint.Unadvise(sink.m_dwCookie);
-				Marshal.ReleaseComObject(m_ConnectionPoint);
-				m_ConnectionPoint = null;
-				m_aEventSinkHelpers = null;
-			}
+				EventProviderSinks.Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, (_IPDFEditorOptionsPanelEvents_SinkHelper sink) => sink.m_dwCookie);
 		}
 	}
 
@@ -113,15 +84,7 @@ namespace IPDFEDITORLib
 		private void Finalize()
 		{
 			lock (this)
-			{
-				if (m_ConnectionPoint == null)
-					return;
-				foreach (_IPDFEditorPDFCommentsPanelAdapterEvents_SinkHelper sink in m_aEventSinkHelpers)
-					m_ConnectionPoint.Unadvise(sink.m_dwCookie);
-				Marshal.ReleaseComObject(m_ConnectionPoint);
-				m_ConnectionPoint = null;
-				m_aEventSinkHelpers = null;
-			}
+				EventProviderSinks.Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, (_IPDFEditorPDFCommentsPanelAdapterEvents_SinkHelper sink) => sink.m_dwCookie);
 		}
 	}
 }

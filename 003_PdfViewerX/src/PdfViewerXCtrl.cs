@@ -513,9 +513,16 @@ namespace PdfViewerX
 			{
 				components.Dispose();
 			}
-			// The mouse hook is stopped whether or not disposing is true, so it does not keep
-			// calling into a disposed control.
+			// The mouse hook is stopped whether or not disposing is true, and this control leaves
+			// its events, so it does not keep calling into a disposed control.
 			PdfViewerXCtrlMouseHook.Stop();
+			PdfViewerXCtrlMouseHook.MouseLeftButtonDown -= OnMouseLeftButtonDown;
+			PdfViewerXCtrlMouseHook.MouseLeftButtonUp -= OnMouseLeftButtonUp;
+			PdfViewerXCtrlMouseHook.MouseMiddleButtonDown -= OnMouseMiddleButtonDown;
+			PdfViewerXCtrlMouseHook.MouseMiddleButtonUp -= OnMouseMiddleButtonUp;
+			PdfViewerXCtrlMouseHook.MouseRightButtonDown -= OnMouseRightButtonDown;
+			PdfViewerXCtrlMouseHook.MouseWheel -= OnMouseWheel;
+			PdfViewerXCtrlMouseHook.MouseMove -= OnMouseMove;
 			base.Dispose(disposing);
 		}
 		#endregion
@@ -1547,6 +1554,9 @@ namespace PdfViewerX
 
         private void OnCurrentDocumentChanged(string value)
         {
+	        // A zoom selection belongs to the document it was dragged on; the SDK zoom that opening
+	        // another document reports must not apply it.
+	        m_zoomSelection = null;
 	        // A null path closes the document and stops the mouse hook. The hook starts again on
 	        // the next load.
 	        if (value == null)
