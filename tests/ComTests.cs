@@ -12,9 +12,8 @@ namespace PdfViewerX.Tests
 		[Fact]
 		public void EachEventOfTheSourceInterfaceIsAnEventOfTheControl()
 		{
-			Type source = typeof(PdfViewerXCtrl).GetCustomAttribute<ComSourceInterfacesAttribute>().Value.Split('\0')[0] == typeof(IPdfViewerXCtrlEvents).FullName ? typeof(IPdfViewerXCtrlEvents) : null;
-			Assert.NotNull(source);
-			foreach (MethodInfo method in source.GetMethods())
+			Assert.Equal(typeof(IPdfViewerXCtrlEvents).FullName, typeof(PdfViewerXCtrl).GetCustomAttribute<ComSourceInterfacesAttribute>().Value.Split('\0')[0]);
+			foreach (MethodInfo method in typeof(IPdfViewerXCtrlEvents).GetMethods())
 			{
 				EventInfo e = typeof(PdfViewerXCtrl).GetEvent(method.Name);
 				Assert.NotNull(e);
