@@ -17,12 +17,17 @@ namespace PdfViewerX.Tests
 
 				Host.Xdotool(string.Format("mousemove {0} {1} mousedown 1 mousemove {0} {2} mousemove {0} {3} mouseup 1", point.X, point.Y, point.Y - 20, point.Y - 40));
 				int dragged = panel.VerticalScroll.Value;
+				// A second press right after the first, at the same point of the page, arrives as a double-click.
+				point = host.View.PointToScreen(new Point(300, 300));
+				Host.Xdotool(string.Format("mousemove {0} {1} mousedown 1 mousemove {0} {2} mousemove {0} {3} mouseup 1", point.X, point.Y, point.Y - 20, point.Y - 40));
+				int draggedAgain = panel.VerticalScroll.Value;
 				Host.Xdotool("click 5");
 				int wheeled = panel.VerticalScroll.Value;
 				host.Key(Keys.Up);
 
 				Assert.True(dragged > 0);
-				Assert.True(wheeled > dragged);
+				Assert.True(draggedAgain > dragged);
+				Assert.True(wheeled > draggedAgain);
 				Assert.Equal(wheeled - panel.VerticalScroll.SmallChange, panel.VerticalScroll.Value);
 			}
 		}

@@ -30,9 +30,12 @@ namespace PdfViewerX
 		private const int WM_MOUSEMOVE = 0x0200;
 		private const int WM_LBUTTONDOWN = 0x0201;
 		private const int WM_LBUTTONUP = 0x0202;
+		private const int WM_LBUTTONDBLCLK = 0x0203;
 		private const int WM_RBUTTONDOWN = 0x0204;
+		private const int WM_RBUTTONDBLCLK = 0x0206;
 		private const int WM_MBUTTONDOWN = 0x0207;
 		private const int WM_MBUTTONUP = 0x0208;
+		private const int WM_MBUTTONDBLCLK = 0x0209;
 		private const int WM_MOUSEWHEEL = 0x020A;
 
 		private static Filter s_filter;
@@ -97,13 +100,14 @@ namespace PdfViewerX
 				Point screen = target.PointToScreen(new Point(pt.x, pt.y));
 				pt = new POINT { x = screen.X, y = screen.Y };
 				MouseButtonEventHandler handler = null;
+				// The second press of a quick pair arrives as a double-click; it is still a press.
 				switch (m.Msg)
 				{
 					case WM_MOUSEMOVE: handler = MouseMove; break;
-					case WM_LBUTTONDOWN: handler = MouseLeftButtonDown; break;
+					case WM_LBUTTONDOWN: case WM_LBUTTONDBLCLK: handler = MouseLeftButtonDown; break;
 					case WM_LBUTTONUP: handler = MouseLeftButtonUp; break;
-					case WM_RBUTTONDOWN: handler = MouseRightButtonDown; break;
-					case WM_MBUTTONDOWN: handler = MouseMiddleButtonDown; break;
+					case WM_RBUTTONDOWN: case WM_RBUTTONDBLCLK: handler = MouseRightButtonDown; break;
+					case WM_MBUTTONDOWN: case WM_MBUTTONDBLCLK: handler = MouseMiddleButtonDown; break;
 					case WM_MBUTTONUP: handler = MouseMiddleButtonUp; break;
 				}
 				if (handler != null)
