@@ -94,12 +94,12 @@ namespace IPDFEDITORLib
         /// </summary>
         public void CreateView(string a, PDFEditorSerializer b, out object c)
         {
+            c = null;
             if (this.m_CreateViewDelegate != null)
             {
                 // The handler takes c as out, so it must assign c before returning.
                 this.m_CreateViewDelegate(a, b, out c);
             }
-            c = null;
         }
 
         public void ChangeURL(string a)

@@ -66,8 +66,8 @@ namespace IPDFEDITORLib
         /// </summary>
         public void GetSelectionCount(out int Count)
         {
-            if (m_GetSelectionCountDelegate != null) m_GetSelectionCountDelegate(out Count);
             Count = 0;
+            if (m_GetSelectionCountDelegate != null) m_GetSelectionCountDelegate(out Count);
         }
         /// <summary>
         /// i is passed through to the handler, which must assign Index. With no handler, Index is
@@ -75,16 +75,16 @@ namespace IPDFEDITORLib
         /// </summary>
         public void GetSelection(int i, out int Index)
         {
-            if (m_GetSelectionDelegate != null) m_GetSelectionDelegate(i, out Index);
             Index = 0;
+            if (m_GetSelectionDelegate != null) m_GetSelectionDelegate(i, out Index);
         }
         /// <summary>
         /// Index is the handler's value when a handler is set, else zero.
         /// </summary>
         public void GetFocus(out int Index)
         {
-            if (m_GetFocusDelegate != null) m_GetFocusDelegate(out Index);
             Index = 0;
+            if (m_GetFocusDelegate != null) m_GetFocusDelegate(out Index);
         }
         /// <summary>
         /// These are public fields, not events, so assigning one replaces any handler already
