@@ -33,7 +33,14 @@ namespace Example
 			{
 				viewer.Init(serialNumber, licenseKey, form.Handle.ToInt32());
 				Console.WriteLine(viewer.VersionInfo);
-				viewer.LoadFile(file);
+				try
+				{
+					viewer.LoadFile(file);
+				}
+				catch (Exception ex)
+				{
+					Console.WriteLine(ex.Message);
+				}
 			};
 			Application.Run(form);
 		}

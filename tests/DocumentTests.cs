@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
@@ -42,15 +43,15 @@ namespace PdfViewerX.Tests
 		}
 
 		[Fact]
-		public void LoadFileOfAMissingFileOrNoPdfLeavesTheViewerAsItWas()
+		public void LoadFileOfAMissingFileOrNoPdfThrowsAndLeavesTheViewerAsItWas()
 		{
 			string notPdf = Path.GetTempFileName();
 			File.WriteAllText(notPdf, "no pdf");
 			using (Host host = new Host())
 			{
 				host.Viewer.GotoNextPage();
-				host.Viewer.LoadFile(notPdf);
-				host.Viewer.LoadFile(Path.Combine(Path.GetTempPath(), "missing.pdf"));
+				Assert.ThrowsAny<Exception>(() => host.Viewer.LoadFile(notPdf));
+				Assert.ThrowsAny<Exception>(() => host.Viewer.LoadFile(Path.Combine(Path.GetTempPath(), "missing.pdf")));
 
 				Assert.Equal(Host.Sample, host.Item("m_textFileName").Text);
 				Assert.Equal(2, host.Viewer.CurrentPage);

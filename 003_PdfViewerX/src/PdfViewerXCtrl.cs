@@ -1921,7 +1921,7 @@ namespace PdfViewerX
         private bool EditorSdkOpenFile(string file)
         {
 	        // Keeps the previous document so it can be closed only after the new URL was accepted.
-	        // If setting the URL throws, the old document stays open.
+	        // If setting the URL throws, the old document stays open and the error goes to the caller.
 	        PDFEditorDocument editorDocument = m_pdfEditorDocumentView.Document;
 	        try
 	        {
@@ -1929,7 +1929,7 @@ namespace PdfViewerX
 	        }
 	        catch (Exception)
 	        {
-		        return false;
+		        throw;
 	        }
 	        if (editorDocument != null)
 	        {

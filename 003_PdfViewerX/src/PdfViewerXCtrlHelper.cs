@@ -63,10 +63,12 @@ namespace PdfViewerX
 			using( RegistryKey k = Registry.ClassesRoot.OpenSubKey( "CLSID\\" + t.GUID.ToString( "B" ), true ) )
 			{
 				RegistryKey subKey;
-				subKey = k.OpenSubKey( "InprocServer32", true );
-				// Points the in-process server at the CLR shim so COM clients load the runtime.
-				if( subKey != null )
-					subKey.SetValue( null, Environment.SystemDirectory + @"\mscoree.dll" );
+				using( subKey = k.OpenSubKey( "InprocServer32", true ) )
+				{
+					// Points the in-process server at the CLR shim so COM clients load the runtime.
+					if( subKey != null )
+						subKey.SetValue( null, Environment.SystemDirectory + @"\mscoree.dll" );
+				}
 
 				// An empty Control key is enough to list the class as an ActiveX control in
 				// designers.
