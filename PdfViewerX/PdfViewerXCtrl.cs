@@ -97,7 +97,7 @@ namespace PdfViewerX
 			{
 				// Returns 0 when no document is loaded, so callers can use it before anything is
 				// opened.
-				return string.IsNullOrEmpty(CurrentDocument) ? 0 : ((IPDFEditorDocument)m_pdfEditorDocumentView.Document).PageCount;
+				return string.IsNullOrEmpty(CurrentDocument) ? 0 : m_pdfEditorDocumentView.Document.PageCount;
 			}
 		}
 
@@ -149,17 +149,17 @@ namespace PdfViewerX
 			set
 			{
 				// Ignores values within 0.01 of zero or of the current zoom, and values outside
-				// the preset range of 0.1 to 16. m_zoomByAvc is updated first so
+				// the preset range of 0.1 to 16. m_lastZoom is updated first so
 				// EditorSdkOnViewChangeSize does not treat the resulting size change as an SDK
 				// zoom.
 				if (Math.Abs(value) < 0.01 ||
 					Math.Abs(m_pdfEditorDocumentView.Zoom - value) < 0.01 ||
-					value < Minimum_Zoom ||
-					value > Maximum_Zoom)
+					value < MinimumZoom ||
+					value > MaximumZoom)
 				{
 					return;
 				}
-				m_zoomByAvc = value;
+				m_lastZoom = value;
 				m_pdfEditorDocumentView.Zoom = value;
 				OnZoomChanged();
 			}
@@ -265,7 +265,7 @@ namespace PdfViewerX
 
 		[ComVisible(false)]
 		public delegate void ToolBarVisibilityChangedEventHandler(bool visible);
-		public event CommentsVisibilityChangedEventHandler ToolBarVisibilityChanged;
+		public event ToolBarVisibilityChangedEventHandler ToolBarVisibilityChanged;
 
 		private void OnToolbarVisibilityChanged(bool visible)
 		{
@@ -278,7 +278,7 @@ namespace PdfViewerX
 
 		[ComVisible(false)]
 		public delegate void StatusBarVisibilityChangedEventHandler(bool visible);
-		public event CommentsVisibilityChangedEventHandler StatusBarVisibilityChanged;
+		public event StatusBarVisibilityChangedEventHandler StatusBarVisibilityChanged;
 
 		private void OnStatusBarVisibilityChanged(bool visible)
 		{
@@ -291,7 +291,7 @@ namespace PdfViewerX
 
 		[ComVisible(false)]
 		public delegate void HintsVisibilityChangedEventHandler(bool visible);
-		public event CommentsVisibilityChangedEventHandler HintsVisibilityChanged;
+		public event HintsVisibilityChangedEventHandler HintsVisibilityChanged;
 
 		private void OnHintsVisibilityChanged(bool visible)
 		{
@@ -310,7 +310,7 @@ namespace PdfViewerX
         private bool m_commentsVisible = true;
 
 
-        private double m_zoomByAvc;
+        private double m_lastZoom;
 		private Size m_originalImageSize;
 
 		/// <summary>
@@ -375,9 +375,9 @@ namespace PdfViewerX
 		{
 			private string m_zoomFactor;
 
-			public ZoomFactor(string zoomfactor)
+			public ZoomFactor(string zoomFactor)
 			{
-				m_zoomFactor = zoomfactor;
+				m_zoomFactor = zoomFactor;
 			}
 
 			public string Name { get { return m_zoomFactor + "%"; } }
@@ -411,9 +411,9 @@ namespace PdfViewerX
 			public void Normalise()
 			{
 				Point topLeft = new Point(Math.Min(TopLeft.X, BottomRight.X), Math.Min(TopLeft.Y, BottomRight.Y));
-				Point bottomright = new Point(Math.Max(TopLeft.X, BottomRight.X), Math.Max(TopLeft.Y, BottomRight.Y));
+				Point bottomRight = new Point(Math.Max(TopLeft.X, BottomRight.X), Math.Max(TopLeft.Y, BottomRight.Y));
 				TopLeft = topLeft;
-				BottomRight = bottomright;
+				BottomRight = bottomRight;
 			}
 
 			/// <summary>
@@ -448,8 +448,8 @@ namespace PdfViewerX
         /// Both rely on m_listZooms being sorted ascending; First and Last throw if the list is
         /// empty.
         /// </summary>
-        private double Minimum_Zoom { get { return m_listZooms.First().Value; } }
-        private double Maximum_Zoom { get { return m_listZooms.Last().Value; } }
+        private double MinimumZoom { get { return m_listZooms.First().Value; } }
+        private double MaximumZoom { get { return m_listZooms.Last().Value; } }
 		#endregion
 
 		#region Constructors and Destructor
@@ -491,7 +491,7 @@ namespace PdfViewerX
 			m_documentViewPanel.Resize += OnDocumentViewPanelResize;
 			m_documentViewPanel.Scroll += OnDocumentViewPanelScroll;
 			m_pdfEditorDocumentView.ChangeSize += EditorSdkOnViewChangeSize;
-			m_pdfEditorShell.ShowDialog += EditorSdkShowDialg;
+			m_pdfEditorShell.ShowDialog += EditorSdkShowDialog;
 
 			
 			PdfViewerXCtrlMouseHook.MouseLeftButtonDown += OnMouseLeftButtonDown;
@@ -1050,19 +1050,18 @@ namespace PdfViewerX
 			{
 				Point pointBR = m_pdfEditorDocumentView.PointToClient(new Point(pt.x, pt.y));
 
-				// to limit within left site
+				// to limit within left side
 				pointBR.X = Math.Max(0, pointBR.X);
 
-				// to limit within Right site
-				Size s = m_pdfEditorDocumentView.ClientSize;
+				// to limit within Right side
 				// Clamps the release point to the view's client area so the selection cannot
 				// extend past the visible view.
-				pointBR.X = Math.Min(s.Width, pointBR.X);
+				pointBR.X = Math.Min(m_pdfEditorDocumentView.ClientSize.Width, pointBR.X);
 
-				// to limit within top site
+				// to limit within top side
 				pointBR.Y = Math.Max(0, pointBR.Y);
 
-				// to limit within bottom site
+				// to limit within bottom side
 				pointBR.Y = Math.Min(m_pdfEditorDocumentView.ClientSize.Height, pointBR.Y);
 
 				m_zoomSelection.BottomRight = pointBR;
@@ -1220,7 +1219,7 @@ namespace PdfViewerX
 			{
 				// The fit modes depend on the panel size, so a resize outside free zoom recomputes
 				// the zoom and refreshes the zoom UI.
-				if (ZoomType != 0)
+				if (ZoomType != TxZoomType.ZtCustom)
 				{
 					OnZoomChanged();
 				}
@@ -1334,14 +1333,14 @@ namespace PdfViewerX
 			// bar takes space from the panel.
 			int newWidth = m_pdfEditorDocumentView.Width + (m_pdfEditorDocumentView.Height > m_documentViewPanel.Height ? SystemInformation.VerticalScrollBarWidth : 0);
 			int newHeight = m_pdfEditorDocumentView.Height + (m_pdfEditorDocumentView.Width > m_documentViewPanel.Width ? SystemInformation.HorizontalScrollBarHeight : 0);
-			bool bResult = false;
+			bool scrolled = false;
 
 			if (newWidth > m_documentViewPanel.Width && Math.Abs(delta_x)>10)
 			{
 				if (delta_x>0 && m_documentViewPanel.HorizontalScroll.Value >= 0)
 				{
 					m_documentViewPanel.HorizontalScroll.Value = Math.Max(0, m_documentViewPanel.HorizontalScroll.Value - m_documentViewPanel.HorizontalScroll.SmallChange);
-					bResult = true;
+					scrolled = true;
 				}
 				else if(delta_x<0 && m_documentViewPanel.HorizontalScroll.Value < newWidth - m_documentViewPanel.Width)
 				{
@@ -1350,7 +1349,7 @@ namespace PdfViewerX
 					{
 						m_documentViewPanel.HorizontalScroll.Value = newWidth - m_documentViewPanel.Width;
 					}
-					bResult = true;
+					scrolled = true;
 				}
 			}
 
@@ -1359,7 +1358,7 @@ namespace PdfViewerX
 				if (delta_y>0 && m_documentViewPanel.VerticalScroll.Value >= 0)
 				{
 					m_documentViewPanel.VerticalScroll.Value = Math.Max(0, m_documentViewPanel.VerticalScroll.Value - m_documentViewPanel.VerticalScroll.SmallChange);
-					bResult = true;
+					scrolled = true;
 				}
 				else if(delta_y<0 && m_documentViewPanel.VerticalScroll.Value < newHeight - m_documentViewPanel.Height)
 				{
@@ -1368,30 +1367,29 @@ namespace PdfViewerX
 					{
 						m_documentViewPanel.VerticalScroll.Value = newHeight - m_documentViewPanel.Height;
 					}
-					bResult = true;
+					scrolled = true;
 				}
 			}
 
-			if (bResult)
+			if (scrolled)
 			{
 				m_documentViewPanel.PerformLayout();
 				UpdateDocumentViewPanel();
 			}
-			return bResult;
+			return scrolled;
 		}
 
 		//Note: this handler doesn't stop the keypress if it's allowed.
 		private void OnCurrentPageKeyPress(object sender, KeyPressEventArgs e)
 		{
-			char keyChar = e.KeyChar;
-			if (keyChar == ' ')
+			if (e.KeyChar == ' ')
 			{
 				UpdateCurrentPageFromPageField();
 			}
-			else if (e.KeyChar == 8 || char.IsDigit(e.KeyChar)) //Note: Backspace is 8.
+			else if (e.KeyChar == (char)Keys.Back || char.IsDigit(e.KeyChar))
 			{
 				//Note: Emulate the keypress in the textbox for the purposes of ascertaining if it's valid.
-				string text = (e.KeyChar == 8) ? string.Empty : e.KeyChar.ToString();
+				string text = (e.KeyChar == (char)Keys.Back) ? string.Empty : e.KeyChar.ToString();
 				string input = m_textCurrentPage.Text.Remove(m_textCurrentPage.SelectionStart, m_textCurrentPage.SelectionLength);
 				string newText = input.Insert(m_textCurrentPage.SelectionStart, text);
 				int newValue;
@@ -1439,23 +1437,22 @@ namespace PdfViewerX
 		//Note: this handler doesn't stop the keypress if it's allowed.
 		private void OnZoomFactorKeyPress(object sender, KeyPressEventArgs e)
 		{
-			char keyChar = e.KeyChar;
-			if (keyChar == ' ')
+			if (e.KeyChar == ' ')
 			{
 				UpdateZoomFromZoomFactorField();
 			}
-			else if (e.KeyChar == 8 || e.KeyChar == '.' || char.IsDigit(e.KeyChar)) //Note: Backspace is 8.
+			else if (e.KeyChar == (char)Keys.Back || e.KeyChar == '.' || char.IsDigit(e.KeyChar))
 			{
 				//Note: Emulate the keypress in the combobox for the purposes of ascertaining if it's valid.
-				string text = (e.KeyChar == 8) ? string.Empty : e.KeyChar.ToString();
+				string text = (e.KeyChar == (char)Keys.Back) ? string.Empty : e.KeyChar.ToString();
 				// The '%' suffix is trimmed before the check, so typed values are percentages
-				// limited to Maximum_Zoom*100, which is 1600.
+				// limited to MaximumZoom*100, which is 1600.
 				string input = m_comboZoomFactor.Text.Remove(m_comboZoomFactor.SelectionStart, m_comboZoomFactor.SelectionLength).Trim(new [] {'%'});
 				// Caps the caret position at the trimmed text length, because trimming '%' can
 				// leave the selection start past the end of the string.
 				string newText = input.Insert(Math.Min(m_comboZoomFactor.SelectionStart, input.Length), text);
 				double newValue;
-				if (!string.IsNullOrEmpty(newText) && double.TryParse(newText, out newValue) && newValue >= 0 && newValue <= (Maximum_Zoom * 100))
+				if (!string.IsNullOrEmpty(newText) && double.TryParse(newText, out newValue) && newValue >= 0 && newValue <= (MaximumZoom * 100))
 				{
 					return; //Allow it.
 				}
@@ -1672,8 +1669,8 @@ namespace PdfViewerX
 				m_comboZoomFactor.SelectedText = string.Empty;
 				m_comboZoomFactor.Text = string.Format("{0:0.##}%", Zoom*100);
 				m_comboZoomFactor.Enabled = true;
-				m_buttonZoomOut.Enabled = Zoom > Minimum_Zoom;
-				m_buttonZoomIn.Enabled = Zoom < Maximum_Zoom;
+				m_buttonZoomOut.Enabled = Zoom > MinimumZoom;
+				m_buttonZoomIn.Enabled = Zoom < MaximumZoom;
 				m_buttonFitPage.Enabled = true;
 				m_buttonFitPage.Checked = ZoomType == TxZoomType.ZtFitPage;
 				m_buttonFitWidth.Enabled = true;
@@ -1714,7 +1711,7 @@ namespace PdfViewerX
 
 				//get pdf pagesize
 				double left, top, right, bottom;
-				((IPDFEditorDocPage)((IPDFEditorDocPages)((IPDFEditorDocument)(this.m_pdfEditorDocumentView.Document)).Pages)[pageNumber]).PageSize(out left, out top, out right, out bottom);
+				m_pdfEditorDocumentView.Document.Pages[pageNumber].PageSize(out left, out top, out right, out bottom);
 				// Page size in points divided by 72 gives inches. Example: right 612 and bottom
 				// 792 show "8.5 x 11". Only the right and bottom edges are used, so the lower-left
 				// corner is assumed to be at the origin.
@@ -1859,20 +1856,20 @@ namespace PdfViewerX
 				);
 
 				// Sets the view's zoom directly, not through the Zoom property, so the
-				// Minimum_Zoom range check and the 0.01 equality check are skipped; only the upper
+				// MinimumZoom range check and the 0.01 equality check are skipped; only the upper
 				// bound is enforced here.
-				m_pdfEditorDocumentView.Zoom = Math.Min(ratio, Maximum_Zoom);
+				m_pdfEditorDocumentView.Zoom = Math.Min(ratio, MaximumZoom);
 				
 				OnZoomChanged();
 
-                int pdfViewPortorgx = m_pdfEditorDocumentView.ImageWidth > m_pdfEditorDocumentView.Width ? 0 : (m_pdfEditorDocumentView.Width - m_pdfEditorDocumentView.ImageWidth) / 2;
-				int pdfViewPortorgy = m_pdfEditorDocumentView.ImageHeight > m_pdfEditorDocumentView.Height ? 0 : (m_pdfEditorDocumentView.Height - m_pdfEditorDocumentView.ImageHeight) / 2;
+                int imageOriginX = m_pdfEditorDocumentView.ImageWidth > m_pdfEditorDocumentView.Width ? 0 : (m_pdfEditorDocumentView.Width - m_pdfEditorDocumentView.ImageWidth) / 2;
+				int imageOriginY = m_pdfEditorDocumentView.ImageHeight > m_pdfEditorDocumentView.Height ? 0 : (m_pdfEditorDocumentView.Height - m_pdfEditorDocumentView.ImageHeight) / 2;
 
 				// Scrolls so the selection's top-left corner lands at the panel origin. The corner
 				// is rescaled from the old image size (ViewRect) to the new one, after removing
 				// the old centring offset (Origin) and adding the new one.
-				m_documentViewPanel.HorizontalScroll.Value = pdfViewPortorgx + (m_zoomSelection.TopLeft.X - m_zoomSelection.Origin.X) * m_pdfEditorDocumentView.ImageWidth / m_zoomSelection.ViewRect.Width;
-				m_documentViewPanel.VerticalScroll.Value = pdfViewPortorgy + (m_zoomSelection.TopLeft.Y - m_zoomSelection.Origin.Y) * m_pdfEditorDocumentView.ImageHeight / m_zoomSelection.ViewRect.Height;
+				m_documentViewPanel.HorizontalScroll.Value = imageOriginX + (m_zoomSelection.TopLeft.X - m_zoomSelection.Origin.X) * m_pdfEditorDocumentView.ImageWidth / m_zoomSelection.ViewRect.Width;
+				m_documentViewPanel.VerticalScroll.Value = imageOriginY + (m_zoomSelection.TopLeft.Y - m_zoomSelection.Origin.Y) * m_pdfEditorDocumentView.ImageHeight / m_zoomSelection.ViewRect.Height;
 				m_documentViewPanel.PerformLayout();
 			}
 		}
@@ -1923,14 +1920,7 @@ namespace PdfViewerX
 	        // Keeps the previous document so it can be closed only after the new URL was accepted.
 	        // If setting the URL throws, the old document stays open and the error goes to the caller.
 	        PDFEditorDocument editorDocument = m_pdfEditorDocumentView.Document;
-	        try
-	        {
-                m_pdfEditorDocumentView.URL = file;
-	        }
-	        catch (Exception)
-	        {
-		        throw;
-	        }
+            m_pdfEditorDocumentView.URL = file;
 	        if (editorDocument != null)
 	        {
 		        editorDocument.Close();
@@ -2012,10 +2002,10 @@ namespace PdfViewerX
 	        // keeps zooms started by the Zoom setter from being handled twice.
 	        bool zoomChangedByEditorSDK = ZoomType != TxZoomType.ZtFitPage &&
 	                                      ZoomType != TxZoomType.ZtFitWidth &&
-	                                      Math.Abs(Zoom - m_zoomByAvc) > 0.01;
+	                                      Math.Abs(Zoom - m_lastZoom) > 0.01;
 	        // Records the current zoom before dispatching, so the next ChangeSize compares against
 	        // it and does not fire again for the same zoom.
-	        m_zoomByAvc = m_pdfEditorDocumentView.Zoom;
+	        m_lastZoom = m_pdfEditorDocumentView.Zoom;
 	        if (zoomChangedByEditorSDK)
 	        {
 		        OnZoomChangedByEditorSDK();
@@ -2026,7 +2016,7 @@ namespace PdfViewerX
         /// Tells the shell the dialog was handled and suppresses its default dialog, so the SDK
         /// shows none of its own.
         /// </summary>
-        private void EditorSdkShowDialg(object sender, _IPDFEditorShellEvents_ShowDialogEvent e)
+        private void EditorSdkShowDialog(object sender, _IPDFEditorShellEvents_ShowDialogEvent e)
         {
             e.bRet = true;
             e.bShowDefaultDialog = false;
