@@ -235,3 +235,15 @@ namespace AxIPDFEDITORLib
 		}
 	}
 }
+
+namespace AxIPDFEDITORLib {
+    /// <summary>
+    /// Handler delegates for bookmark events. Each one takes the sender and a matching argument
+    /// class, following the same pattern as the form manager events.
+    /// </summary>
+    public delegate void _IPDFEditorDocumentBookmarksEvents_ChangeEventHandler(object sender, _IPDFEditorDocumentBookmarksEvents_ChangeEvent e);
+
+    public delegate void _IPDFEditorDocumentBookmarksEvents_ChangePositionEventHandler(object sender, _IPDFEditorDocumentBookmarksEvents_ChangePositionEvent e);
+
+    public delegate void _IPDFEditorDocumentBookmarksEvents_RemoveEventHandler(object sender, _IPDFEditorDocumentBookmarksEvents_RemoveEvent e);
+}
