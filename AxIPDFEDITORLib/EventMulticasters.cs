@@ -154,8 +154,8 @@ namespace AxIPDFEDITORLib
         /// </summary>
         public virtual void RenderingStatusChanged(int page, int curObject, int objects, global::IPDFEDITORLib.tagPDFEditor_RenderingStatusChange reason)
         {
-            _IPDFEditorThumbnailsViewEvents_RenderingStatusChangedEvent _IPDFEditorThumbnailsViewEvent = new _IPDFEditorThumbnailsViewEvents_RenderingStatusChangedEvent(page, curObject, objects, reason);
-            this.parent.RaiseOnRenderingStatusChanged(this.parent, _IPDFEditorThumbnailsViewEvent);
+            _IPDFEditorThumbnailsViewEvents_RenderingStatusChangedEvent e = new _IPDFEditorThumbnailsViewEvents_RenderingStatusChangedEvent(page, curObject, objects, reason);
+            this.parent.RaiseOnRenderingStatusChanged(this.parent, e);
         }
     }
     /// <summary>
@@ -174,20 +174,20 @@ namespace AxIPDFEDITORLib
 
         public virtual void Visible([Optional] bool newVal)
         {
-            _IPDFEditorTextAnnotationViewAdapterEvents_VisibleEvent _IPDFEditorTextAnnotationViewAdapterEvent = new _IPDFEditorTextAnnotationViewAdapterEvents_VisibleEvent(newVal);
-            this.parent.RaiseOnVisibleEvent(this.parent, _IPDFEditorTextAnnotationViewAdapterEvent);
+            _IPDFEditorTextAnnotationViewAdapterEvents_VisibleEvent e = new _IPDFEditorTextAnnotationViewAdapterEvents_VisibleEvent(newVal);
+            this.parent.RaiseOnVisibleEvent(this.parent, e);
         }
 
         public virtual void SetRect(int left, int top, int width, int height)
         {
-            _IPDFEditorTextAnnotationViewAdapterEvents_SetRectEvent _IPDFEditorTextAnnotationViewAdapterEvent = new _IPDFEditorTextAnnotationViewAdapterEvents_SetRectEvent(left, top, width, height);
-            this.parent.RaiseOnSetRect(this.parent, _IPDFEditorTextAnnotationViewAdapterEvent);
+            _IPDFEditorTextAnnotationViewAdapterEvents_SetRectEvent e = new _IPDFEditorTextAnnotationViewAdapterEvents_SetRectEvent(left, top, width, height);
+            this.parent.RaiseOnSetRect(this.parent, e);
         }
 
         public virtual void Caption(string newVal)
         {
-            _IPDFEditorTextAnnotationViewAdapterEvents_CaptionEvent _IPDFEditorTextAnnotationViewAdapterEvent = new _IPDFEditorTextAnnotationViewAdapterEvents_CaptionEvent(newVal);
-            this.parent.RaiseOnCaption(this.parent, _IPDFEditorTextAnnotationViewAdapterEvent);
+            _IPDFEditorTextAnnotationViewAdapterEvents_CaptionEvent e = new _IPDFEditorTextAnnotationViewAdapterEvents_CaptionEvent(newVal);
+            this.parent.RaiseOnCaption(this.parent, e);
         }
 
         /// <summary>
@@ -202,8 +202,8 @@ namespace AxIPDFEDITORLib
 
         public virtual void Update(string propertyName)
         {
-            _IPDFEditorTextAnnotationViewAdapterEvents_UpdateEvent _IPDFEditorTextAnnotationViewAdapterEvent = new _IPDFEditorTextAnnotationViewAdapterEvents_UpdateEvent(propertyName);
-            this.parent.RaiseOnUpdateEvent(this.parent, _IPDFEditorTextAnnotationViewAdapterEvent);
+            _IPDFEditorTextAnnotationViewAdapterEvents_UpdateEvent e = new _IPDFEditorTextAnnotationViewAdapterEvents_UpdateEvent(propertyName);
+            this.parent.RaiseOnUpdateEvent(this.parent, e);
         }
     }
     [ClassInterface(ClassInterfaceType.None)]
@@ -218,20 +218,20 @@ namespace AxIPDFEDITORLib
 
         public virtual void Change(int idBookMark)
         {
-            _IPDFEditorDocumentBookmarksEvents_ChangeEvent _IPDFEditorDocumentBookmarksEvent = new _IPDFEditorDocumentBookmarksEvents_ChangeEvent(idBookMark);
-            this.parent.RaiseOnChange(this.parent, _IPDFEditorDocumentBookmarksEvent);
+            _IPDFEditorDocumentBookmarksEvents_ChangeEvent e = new _IPDFEditorDocumentBookmarksEvents_ChangeEvent(idBookMark);
+            this.parent.RaiseOnChange(this.parent, e);
         }
 
         public virtual void ChangePosition(int bookmarkID, int parentBookmarkID, int newRow)
         {
-            _IPDFEditorDocumentBookmarksEvents_ChangePositionEvent _IPDFEditorDocumentBookmarksEvent = new _IPDFEditorDocumentBookmarksEvents_ChangePositionEvent(bookmarkID, parentBookmarkID, newRow);
-            this.parent.RaiseOnChangePosition(this.parent, _IPDFEditorDocumentBookmarksEvent);
+            _IPDFEditorDocumentBookmarksEvents_ChangePositionEvent e = new _IPDFEditorDocumentBookmarksEvents_ChangePositionEvent(bookmarkID, parentBookmarkID, newRow);
+            this.parent.RaiseOnChangePosition(this.parent, e);
         }
 
         public virtual void Remove(int bookmarkID)
         {
-            _IPDFEditorDocumentBookmarksEvents_RemoveEvent _IPDFEditorDocumentBookmarksEvent = new _IPDFEditorDocumentBookmarksEvents_RemoveEvent(bookmarkID);
-            this.parent.RaiseOnRemove(this.parent, _IPDFEditorDocumentBookmarksEvent);
+            _IPDFEditorDocumentBookmarksEvents_RemoveEvent e = new _IPDFEditorDocumentBookmarksEvents_RemoveEvent(bookmarkID);
+            this.parent.RaiseOnRemove(this.parent, e);
         }
     }
     [ClassInterface(ClassInterfaceType.None)]
@@ -246,8 +246,8 @@ namespace AxIPDFEDITORLib
 
         public virtual void ChangeFocus(int commentID)
         {
-            _IPDFEditorPDFCommentsPanelAdapterEvents_ChangeFocusEvent _IPDFEditorPDFCommentsPanelAdapterEvent = new _IPDFEditorPDFCommentsPanelAdapterEvents_ChangeFocusEvent(commentID);
-            this.parent.RaiseOnChangeFocus(this.parent, _IPDFEditorPDFCommentsPanelAdapterEvent);
+            _IPDFEditorPDFCommentsPanelAdapterEvents_ChangeFocusEvent e = new _IPDFEditorPDFCommentsPanelAdapterEvents_ChangeFocusEvent(commentID);
+            this.parent.RaiseOnChangeFocus(this.parent, e);
         }
 
         /// <summary>
@@ -255,61 +255,61 @@ namespace AxIPDFEDITORLib
         /// </summary>
         public virtual void HitTest(int screenX, int screenY, ref int retCommentID, ref int retPositionFlags)
         {
-            _IPDFEditorPDFCommentsPanelAdapterEvents_HitTestEvent _IPDFEditorPDFCommentsPanelAdapterEvent = new _IPDFEditorPDFCommentsPanelAdapterEvents_HitTestEvent(screenX, screenY, retCommentID, retPositionFlags);
-            this.parent.RaiseOnHitTest(this.parent, _IPDFEditorPDFCommentsPanelAdapterEvent);
-            retCommentID = _IPDFEditorPDFCommentsPanelAdapterEvent.retCommentID;
-            retPositionFlags = _IPDFEditorPDFCommentsPanelAdapterEvent.retPositionFlags;
+            _IPDFEditorPDFCommentsPanelAdapterEvents_HitTestEvent e = new _IPDFEditorPDFCommentsPanelAdapterEvents_HitTestEvent(screenX, screenY, retCommentID, retPositionFlags);
+            this.parent.RaiseOnHitTest(this.parent, e);
+            retCommentID = e.retCommentID;
+            retPositionFlags = e.retPositionFlags;
         }
 
         public virtual void Change(int commentID)
         {
-            _IPDFEditorPDFCommentsPanelAdapterEvents_ChangeEvent _IPDFEditorPDFCommentsPanelAdapterEvent = new _IPDFEditorPDFCommentsPanelAdapterEvents_ChangeEvent(commentID);
-            this.parent.RaiseOnChange(this.parent, _IPDFEditorPDFCommentsPanelAdapterEvent);
+            _IPDFEditorPDFCommentsPanelAdapterEvents_ChangeEvent e = new _IPDFEditorPDFCommentsPanelAdapterEvents_ChangeEvent(commentID);
+            this.parent.RaiseOnChange(this.parent, e);
         }
 
         public virtual void Remove(int commentID)
         {
-            _IPDFEditorPDFCommentsPanelAdapterEvents_RemoveEvent _IPDFEditorPDFCommentsPanelAdapterEvent = new _IPDFEditorPDFCommentsPanelAdapterEvents_RemoveEvent(commentID);
-            this.parent.RaiseOnRemove(this.parent, _IPDFEditorPDFCommentsPanelAdapterEvent);
+            _IPDFEditorPDFCommentsPanelAdapterEvents_RemoveEvent e = new _IPDFEditorPDFCommentsPanelAdapterEvents_RemoveEvent(commentID);
+            this.parent.RaiseOnRemove(this.parent, e);
         }
 
         public virtual void CreateNew(int annotID, int pageN)
         {
-            _IPDFEditorPDFCommentsPanelAdapterEvents_CreateNewEvent _IPDFEditorPDFCommentsPanelAdapterEvent = new _IPDFEditorPDFCommentsPanelAdapterEvents_CreateNewEvent(annotID, pageN);
-            this.parent.RaiseOnCreateNew(this.parent, _IPDFEditorPDFCommentsPanelAdapterEvent);
+            _IPDFEditorPDFCommentsPanelAdapterEvents_CreateNewEvent e = new _IPDFEditorPDFCommentsPanelAdapterEvents_CreateNewEvent(annotID, pageN);
+            this.parent.RaiseOnCreateNew(this.parent, e);
         }
 
         public virtual void ChangePageNumber(int oldPageN, int newPageN)
         {
-            _IPDFEditorPDFCommentsPanelAdapterEvents_ChangePageNumberEvent _IPDFEditorPDFCommentsPanelAdapterEvent = new _IPDFEditorPDFCommentsPanelAdapterEvents_ChangePageNumberEvent(oldPageN, newPageN);
-            this.parent.RaiseOnChangePageNumber(this.parent, _IPDFEditorPDFCommentsPanelAdapterEvent);
+            _IPDFEditorPDFCommentsPanelAdapterEvents_ChangePageNumberEvent e = new _IPDFEditorPDFCommentsPanelAdapterEvents_ChangePageNumberEvent(oldPageN, newPageN);
+            this.parent.RaiseOnChangePageNumber(this.parent, e);
         }
 
         public virtual void MovePage(int oldPageN, int newPageN)
         {
-            _IPDFEditorPDFCommentsPanelAdapterEvents_MovePageEvent _IPDFEditorPDFCommentsPanelAdapterEvent = new _IPDFEditorPDFCommentsPanelAdapterEvents_MovePageEvent(oldPageN, newPageN);
-            this.parent.RaiseOnMovePage(this.parent, _IPDFEditorPDFCommentsPanelAdapterEvent);
+            _IPDFEditorPDFCommentsPanelAdapterEvents_MovePageEvent e = new _IPDFEditorPDFCommentsPanelAdapterEvents_MovePageEvent(oldPageN, newPageN);
+            this.parent.RaiseOnMovePage(this.parent, e);
         }
 
         public virtual void GetSelectionCount(out int lRet)
         {
-            _IPDFEditorPDFCommentsPanelAdapterEvents_GetSelectionCountEvent _IPDFEditorPDFCommentsPanelAdapterEvent = new _IPDFEditorPDFCommentsPanelAdapterEvents_GetSelectionCountEvent();
-            this.parent.RaiseOnGetSelectionCount(this.parent, _IPDFEditorPDFCommentsPanelAdapterEvent);
-            lRet = _IPDFEditorPDFCommentsPanelAdapterEvent.lRet;
+            _IPDFEditorPDFCommentsPanelAdapterEvents_GetSelectionCountEvent e = new _IPDFEditorPDFCommentsPanelAdapterEvents_GetSelectionCountEvent();
+            this.parent.RaiseOnGetSelectionCount(this.parent, e);
+            lRet = e.lRet;
         }
 
         public virtual void GetSelection(int index, out int lRet)
         {
-            _IPDFEditorPDFCommentsPanelAdapterEvents_GetSelectionEvent _IPDFEditorPDFCommentsPanelAdapterEvent = new _IPDFEditorPDFCommentsPanelAdapterEvents_GetSelectionEvent(index);
-            this.parent.RaiseOnGetSelection(this.parent, _IPDFEditorPDFCommentsPanelAdapterEvent);
-            lRet = _IPDFEditorPDFCommentsPanelAdapterEvent.lRet;
+            _IPDFEditorPDFCommentsPanelAdapterEvents_GetSelectionEvent e = new _IPDFEditorPDFCommentsPanelAdapterEvents_GetSelectionEvent(index);
+            this.parent.RaiseOnGetSelection(this.parent, e);
+            lRet = e.lRet;
         }
 
         public virtual void GetFocus(out int lRet)
         {
-            _IPDFEditorPDFCommentsPanelAdapterEvents_GetFocusEvent _IPDFEditorPDFCommentsPanelAdapterEvent = new _IPDFEditorPDFCommentsPanelAdapterEvents_GetFocusEvent();
-            this.parent.RaiseOnGetFocus(this.parent, _IPDFEditorPDFCommentsPanelAdapterEvent);
-            lRet = _IPDFEditorPDFCommentsPanelAdapterEvent.lRet;
+            _IPDFEditorPDFCommentsPanelAdapterEvents_GetFocusEvent e = new _IPDFEditorPDFCommentsPanelAdapterEvents_GetFocusEvent();
+            this.parent.RaiseOnGetFocus(this.parent, e);
+            lRet = e.lRet;
         }
     }
     [ClassInterface(ClassInterfaceType.None)]
@@ -324,21 +324,21 @@ namespace AxIPDFEDITORLib
 
         public virtual void ChangeLevel(int newLevel)
         {
-            _IPDFEditorUndoManagerEvents_ChangeLevelEvent _IPDFEditorUndoManagerEvent = new _IPDFEditorUndoManagerEvents_ChangeLevelEvent(newLevel);
-            this.parent.RaiseOnChangeLevel(this.parent, _IPDFEditorUndoManagerEvent);
+            _IPDFEditorUndoManagerEvents_ChangeLevelEvent e = new _IPDFEditorUndoManagerEvents_ChangeLevelEvent(newLevel);
+            this.parent.RaiseOnChangeLevel(this.parent, e);
         }
 
         public virtual void ProcessCustomOperation(int operationID, out bool bRet)
         {
-            _IPDFEditorUndoManagerEvents_ProcessCustomOperationEvent _IPDFEditorUndoManagerEvent = new _IPDFEditorUndoManagerEvents_ProcessCustomOperationEvent(operationID);
-            this.parent.RaiseOnProcessCustomOperation(this.parent, _IPDFEditorUndoManagerEvent);
-            bRet = _IPDFEditorUndoManagerEvent.bRet;
+            _IPDFEditorUndoManagerEvents_ProcessCustomOperationEvent e = new _IPDFEditorUndoManagerEvents_ProcessCustomOperationEvent(operationID);
+            this.parent.RaiseOnProcessCustomOperation(this.parent, e);
+            bRet = e.bRet;
         }
 
         public virtual void DeleteCustomOperation(int operationID)
         {
-            _IPDFEditorUndoManagerEvents_DeleteCustomOperationEvent _IPDFEditorUndoManagerEvent = new _IPDFEditorUndoManagerEvents_DeleteCustomOperationEvent(operationID);
-            this.parent.RaiseOnDeleteCustomOperation(this.parent, _IPDFEditorUndoManagerEvent);
+            _IPDFEditorUndoManagerEvents_DeleteCustomOperationEvent e = new _IPDFEditorUndoManagerEvents_DeleteCustomOperationEvent(operationID);
+            this.parent.RaiseOnDeleteCustomOperation(this.parent, e);
         }
     }
 }
