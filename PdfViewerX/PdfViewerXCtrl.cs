@@ -1569,9 +1569,10 @@ namespace PdfViewerX
 		        {
 			        PdfViewerXCtrlMouseHook.Start(m_pdfEditorDocumentView);
 		        }
-		        // Stops if opening failed or the view reports no URL. The remaining UI refresh
-		        // then runs with the unchanged document state.
-		        if (!EditorSdkOpenFile(value) || string.IsNullOrEmpty(CurrentDocument))
+		        EditorSdkOpenFile(value);
+		        // Stops if the view reports no URL. The remaining UI refresh then runs with the
+		        // unchanged document state.
+		        if (string.IsNullOrEmpty(CurrentDocument))
 		        {
 			        return;
 		        }
@@ -1915,7 +1916,7 @@ namespace PdfViewerX
 
         }
 
-        private bool EditorSdkOpenFile(string file)
+        private void EditorSdkOpenFile(string file)
         {
 	        // Keeps the previous document so it can be closed only after the new URL was accepted.
 	        // If setting the URL throws, the old document stays open and the error goes to the caller.
@@ -1927,7 +1928,6 @@ namespace PdfViewerX
 	        }
 	        m_pdfEditorDocumentView.ProcessAction("PageMode", "Page");
 	        m_pdfEditorDocumentView.ProcessAction("FinishInitGUI", " ");
-	        return true;
         }
 
         private void EditorSdkCloseFile()
